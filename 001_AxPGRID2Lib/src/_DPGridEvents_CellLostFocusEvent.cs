@@ -1,0 +1,23 @@
+using System.Runtime.CompilerServices;
+using System.ComponentModel.Design;
+using System.ComponentModel.Design.Serialization;
+using AxHost = System.Windows.Forms.AxHost;
+
+namespace AxPGRID2Lib
+{
+	/// <summary>
+	/// Identifies the cell that lost focus through its row and col, copied from the grid's event.
+	/// </summary>
+	public class _DPGridEvents_CellLostFocusEvent
+	{
+		public short row;
+
+		public short col;
+
+		public _DPGridEvents_CellLostFocusEvent(short row, short col)
+		{
+			this.row = row;
+			this.col = col;
+		}
+	}
+}

@@ -1,0 +1,29 @@
+using System;
+using AxPGRID2Lib;
+using PGRID2Lib;
+using Elrevia.Delphi;
+using Elrevia.Delphi.System;
+using Elrevia.Delphi.SysUtils;
+using System.Windows.Forms;
+using Elrevia.Delphi.Classes;
+
+namespace Project02
+{
+public class Unit {
+static Unit()
+{
+	// Runtime unit initialises before the form's unit, following dependency order.
+	System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(Elrevia.Delphi.System.Unit).TypeHandle);
+	System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(Sample02.Unit).TypeHandle);
+}
+/// <summary>
+/// Windows Forms and ActiveX need STA.
+/// </summary>
+[STAThread]
+public static void Project02()
+{
+
+Application.Run(new Sample02.TWinForm1());
+}
+}
+}

@@ -1,0 +1,28 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using PGRID2Lib;
+using Sample09;
+
+
+namespace Project09
+{
+	public class Unit
+	{
+		static Unit()
+		{
+			RuntimeHelpers.RunClassConstructor(typeof(Elrevia.Delphi.System.Unit).TypeHandle);
+			// Runtime first, then the sample module.
+			RuntimeHelpers.RunClassConstructor(typeof(Sample09.Unit).TypeHandle);
+		}
+
+		/// <summary>
+		/// The ActiveX grid and Windows Forms need a single-threaded apartment.
+		/// </summary>
+		[STAThread()]
+		public static void  Project09()
+		{
+			Application.Run(new TWinForm2());
+		}
+	}
+}
