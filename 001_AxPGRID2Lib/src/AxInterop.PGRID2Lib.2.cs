@@ -260,6 +260,11 @@ public partial class AxPerfectGrid : AxHost
 			throw new InvalidActiveXStateException("set_CellPicture", ActiveXInvokeKind.MethodInvoke);
 		ocx.set_CellPicture(row, col, pVal);
 	}
+	public virtual void set_CellPicture(System.Int16 row, System.Int16 col, System.Drawing.Image pVal) {
+		if(ocx == null)
+			throw new InvalidActiveXStateException("set_CellPicture", ActiveXInvokeKind.MethodInvoke);
+		ocx.set_CellPicture(row, col, (stdole.StdPicture) AxHost.GetIPictureFromPicture(pVal));
+	}
 	public virtual System.Drawing.Image get_CellPicture(System.Int16 row, System.Int16 col) { 
 		if(ocx == null)
 			throw new InvalidActiveXStateException("get_CellPicture", ActiveXInvokeKind.MethodInvoke);
@@ -311,6 +316,11 @@ public partial class AxPerfectGrid : AxHost
 			throw new InvalidActiveXStateException("set_CellForeColor", ActiveXInvokeKind.MethodInvoke);
 		ocx.set_CellForeColor(row, col, pVal);
 	}
+	public virtual void set_CellForeColor(System.Int16 row, System.Int16 col, System.Drawing.Color pVal) {
+		if(ocx == null)
+			throw new InvalidActiveXStateException("set_CellForeColor", ActiveXInvokeKind.MethodInvoke);
+		ocx.set_CellForeColor(row, col, AxHost.GetOleColorFromColor(pVal));
+	}
 	public virtual System.Drawing.Color get_CellForeColor(System.Int16 row, System.Int16 col) { 
 		if(ocx == null)
 			throw new InvalidActiveXStateException("get_CellForeColor", ActiveXInvokeKind.MethodInvoke);
@@ -324,6 +334,11 @@ public partial class AxPerfectGrid : AxHost
 		if(ocx == null)
 			throw new InvalidActiveXStateException("set_CellBackColor", ActiveXInvokeKind.MethodInvoke);
 		ocx.set_CellBackColor(row, col, pVal);
+	}
+	public virtual void set_CellBackColor(System.Int16 row, System.Int16 col, System.Drawing.Color pVal) {
+		if(ocx == null)
+			throw new InvalidActiveXStateException("set_CellBackColor", ActiveXInvokeKind.MethodInvoke);
+		ocx.set_CellBackColor(row, col, AxHost.GetOleColorFromColor(pVal));
 	}
 	public virtual System.Drawing.Color get_CellBackColor(System.Int16 row, System.Int16 col) { 
 		if(ocx == null)
@@ -572,6 +587,11 @@ public partial class AxPerfectGrid : AxHost
 			throw new InvalidActiveXStateException("set_ColFont", ActiveXInvokeKind.MethodInvoke);
 		ocx.set_ColFont(col, pVal);
 	}
+	public virtual void set_ColFont(System.Int16 col, System.Drawing.Font pVal) {
+		if(ocx == null)
+			throw new InvalidActiveXStateException("set_ColFont", ActiveXInvokeKind.MethodInvoke);
+		ocx.set_ColFont(col, (stdole.StdFont) AxHost.GetIFontFromFont(pVal));
+	}
 	public virtual System.Drawing.Font get_ColFont(System.Int16 col) { 
 		if(ocx == null)
 			throw new InvalidActiveXStateException("get_ColFont", ActiveXInvokeKind.MethodInvoke);
@@ -607,6 +627,11 @@ public partial class AxPerfectGrid : AxHost
 		if(ocx == null)
 			throw new InvalidActiveXStateException("set_ColBorderColor", ActiveXInvokeKind.MethodInvoke);
 		ocx.set_ColBorderColor(col, pVal);
+	}
+	public virtual void set_ColBorderColor(System.Int16 col, System.Drawing.Color pVal) {
+		if(ocx == null)
+			throw new InvalidActiveXStateException("set_ColBorderColor", ActiveXInvokeKind.MethodInvoke);
+		ocx.set_ColBorderColor(col, AxHost.GetOleColorFromColor(pVal));
 	}
 }
 }

@@ -1,7 +1,7 @@
 namespace AxPGRID2Lib {
     
     
-    public partial class AxPerfectGrid : System.Windows.Forms.AxHost {
+    public partial class AxPerfectGrid : AxHost {
 
         /// <summary>
         /// The DispId values tie each member to the grid's dispatch interface, so changing one

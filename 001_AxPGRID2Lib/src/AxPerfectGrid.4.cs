@@ -1042,6 +1042,15 @@ namespace AxPGRID2Lib
             this.ocx.set_ColSepStepColor(col, pVal);
         }
 
+        public virtual void set_ColSepStepColor(short col, Color pVal)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("set_ColSepStepColor", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.set_ColSepStepColor(col, AxHost.GetOleColorFromColor(pVal));
+        }
+
         /// <summary>
         ///To obtain the value set for the center color of the Milestone (SepStep).
         ///Milestone(SepStep)의 가운데 색을 설정된 값을 알고자 함
@@ -1071,6 +1080,15 @@ namespace AxPGRID2Lib
             // pVal is an OLE colour value, not a Color, because the control receives it with no
             // conversion.
             this.ocx.set_ColSepStartColor(col, pVal);
+        }
+
+        public virtual void set_ColSepStartColor(short col, Color pVal)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("set_ColSepStartColor", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.set_ColSepStartColor(col, AxHost.GetOleColorFromColor(pVal));
         }
 
         /// <summary>

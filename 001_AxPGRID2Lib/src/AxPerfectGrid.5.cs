@@ -291,6 +291,15 @@ namespace AxPGRID2Lib
 			ocx.set_RowBackColor(row, pVal);
 		}
 
+		public virtual void set_RowBackColor(short row, Color pVal)
+		{
+			if (ocx == null)
+			{
+				throw new InvalidActiveXStateException("set_RowBackColor", ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.set_RowBackColor(row, GetOleColorFromColor(pVal));
+		}
+
 		public virtual Color get_RowBackColor(short row)
 		{
 			if (ocx == null)

@@ -16,36 +16,36 @@ namespace AxPGRID2Lib
         /// </summary>
         private PGRID2Lib.IGridDual ocx;
         private AxPerfectGridEventMulticaster eventMulticaster;
-        private _DPGridEvents_SavingItemEventHandler SavingItemEvent;
-        private _DPGridEvents_RemovingItemEventHandler RemovingItemEvent;
-        private _DPGridEvents_AddingItemEventHandler AddingItemEvent;
-        private _DPGridEvents_ColWidthChangedEventHandler ColWidthChangedEvent;
-        private _DPGridEvents_RowHeightChangedEventHandler RowHeightChangedEvent;
-        private _DPGridEvents_RowMovedEventHandler RowMovedEvent;
-        private _DPGridEvents_ColMovedEventHandler ColMovedEvent;
-        private EventHandler OnPerfectGridFormatEvent;
-        private _DPGridEvents_OutOfRangeEventHandler OutOfRangeEvent;
-        private _DPGridEvents_OverMaxLengthEventHandler OverMaxLengthEvent;
-        private _DPGridEvents_ExitKeyEventHandler ExitKeyEvent;
-        private EventHandler AfterEditEvent;
-        private _DPGridEvents_ChangeValueEventHandler ChangeValueEvent;
-        private _DPGridEvents_ChangeTextEventHandler ChangeTextEvent;
-        private _DPGridEvents_CellClickEventHandler CellClickEvent;
-        private EventHandler CellDblClickEvent;
-        private EventHandler CellPressEvent;
-        private _DPGridEvents_CellThruStoppedEventHandler CellThruStoppedEvent;
-        private _DPGridEvents_CellThruStartedEventHandler CellThruStartedEvent;
-        private _DPGridEvents_CellLostFocusEventHandler CellLostFocusEvent;
-        private _DPGridEvents_CellGotFocusEventHandler CellGotFocusEvent;
-        private _DPGridEvents_MouseUpEventHandler MouseUpEvent;
-        private _DPGridEvents_MouseMoveEventHandler MouseMoveEvent;
-        private _DPGridEvents_MouseDownEventHandler MouseDownEvent;
-        private _DPGridEvents_KeyUpEventHandler KeyUpEvent;
-        private _DPGridEvents_KeyPressEventHandler KeyPressEvent;
-        private _DPGridEvents_KeyDownEventHandler KeyDownEvent;
-        private _DPGridEvents_ErrorEventHandler ErrorEvent;
-        private EventHandler DbClickEvent;
-        private EventHandler ClickEvent;
+        private _DPGridEvents_SavingItemEventHandler a;
+        private _DPGridEvents_RemovingItemEventHandler b;
+        private _DPGridEvents_AddingItemEventHandler c;
+        private _DPGridEvents_ColWidthChangedEventHandler d;
+        private _DPGridEvents_RowHeightChangedEventHandler f;
+        private _DPGridEvents_RowMovedEventHandler g;
+        private _DPGridEvents_ColMovedEventHandler h;
+        private EventHandler i;
+        private _DPGridEvents_OutOfRangeEventHandler j;
+        private _DPGridEvents_OverMaxLengthEventHandler k;
+        private _DPGridEvents_ExitKeyEventHandler l;
+        private EventHandler m;
+        private _DPGridEvents_ChangeValueEventHandler n;
+        private _DPGridEvents_ChangeTextEventHandler o;
+        private _DPGridEvents_CellClickEventHandler p;
+        private EventHandler q;
+        private EventHandler r;
+        private _DPGridEvents_CellThruStoppedEventHandler s;
+        private _DPGridEvents_CellThruStartedEventHandler t;
+        private _DPGridEvents_CellLostFocusEventHandler u;
+        private _DPGridEvents_CellGotFocusEventHandler v;
+        private _DPGridEvents_MouseUpEventHandler w;
+        private _DPGridEvents_MouseMoveEventHandler z;
+        private _DPGridEvents_MouseDownEventHandler aa;
+        private _DPGridEvents_KeyUpEventHandler ab;
+        private _DPGridEvents_KeyPressEventHandler ac;
+        private _DPGridEvents_KeyDownEventHandler ad;
+        private _DPGridEvents_ErrorEventHandler ae;
+        private EventHandler af;
+        private EventHandler ag;
         /// <summary>
         /// This cookie holds the connection-point subscription that routes the control's COM events
         /// to the handler fields above. The fields are null until a handler is attached.
@@ -816,6 +816,258 @@ namespace AxPGRID2Lib
                     throw new AxHost.InvalidActiveXStateException("ThruBorderColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.ThruBorderColor = AxHost.GetOleColorFromColor(value);
+            }
+        }
+
+        [DispId(0x4f), ComAliasName("System.UInt32"), Bindable(true), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual Color BorderColor
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("BorderColor", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return AxHost.GetColorFromOleColor(this.ocx.BorderColor);
+            }
+            set
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("BorderColor", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.BorderColor = AxHost.GetOleColorFromColor(value);
+            }
+        }
+
+        [Bindable(true), DispId(0x50), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual short BorderWidth
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("BorderWidth", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.BorderWidth;
+            }
+            set
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("BorderWidth", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.BorderWidth = value;
+            }
+        }
+
+        [Bindable(true), DispId(0x51), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual short DefHeight
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("DefHeight", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.DefHeight;
+            }
+            set
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("DefHeight", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.DefHeight = value;
+            }
+        }
+
+        [Bindable(true), DispId(0x52), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual short DefWidth
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("DefWidth", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.DefWidth;
+            }
+            set
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("DefWidth", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.DefWidth = value;
+            }
+        }
+
+        [Bindable(true), DispId(0x54), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual PGRID2Lib.Sizing WidthSizing
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("WidthSizing", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.WidthSizing;
+            }
+            set
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("WidthSizing", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.WidthSizing = value;
+            }
+        }
+
+        [Bindable(true), DispId(0x55), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual PGRID2Lib.AlignmentH AlignmentH
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("AlignmentH", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.AlignmentH;
+            }
+            set
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("AlignmentH", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.AlignmentH = value;
+            }
+        }
+
+        [Bindable(true), DispId(0x58), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual string FormatString
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("FormatString", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.FormatString;
+            }
+            set
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("FormatString", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.FormatString = value;
+            }
+        }
+
+        [Bindable(true), DispId(0x5d), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual short SepStart
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("SepStart", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.SepStart;
+            }
+            set
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("SepStart", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.SepStart = value;
+            }
+        }
+
+        [Bindable(true), DispId(0x5e), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual short SepStep
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("SepStep", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.SepStep;
+            }
+            set
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("SepStep", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.SepStep = value;
+            }
+        }
+
+        [Bindable(true), DispId(0x63), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual short ExitCol
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("ExitCol", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.ExitCol;
+            }
+            set
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("ExitCol", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.ExitCol = value;
+            }
+        }
+
+        [Bindable(true), DispId(0x64), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual short ExitRow
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("ExitRow", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.ExitRow;
+            }
+            set
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("ExitRow", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.ExitRow = value;
+            }
+        }
+
+        [DispId(0x65), ComAliasName("System.UInt32"), Bindable(true), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual Color OddRowBackColor
+        {
+            get
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("OddRowBackColor", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return AxHost.GetColorFromOleColor(this.ocx.OddRowBackColor);
+            }
+            set
+            {
+                if (this.ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("OddRowBackColor", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.OddRowBackColor = AxHost.GetOleColorFromColor(value);
             }
         }
     }

@@ -10,7 +10,7 @@ namespace Sample01
 	/// </summary>
 	public class Sample01 : System.Windows.Forms.Form
 	{
-		internal Comrade.PerfectGrid.AxPerfectGrid PerfectGrid1;
+		internal AxPGRID2Lib.AxPerfectGrid PerfectGrid1;
 		/// <summary>
 		/// 必要なデザイナ変数です。
 		/// </summary>
@@ -47,7 +47,7 @@ namespace Sample01
 		private void InitializeComponent()
 		{
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(Sample01));
-			this.PerfectGrid1 = new Comrade.PerfectGrid.AxPerfectGrid();
+			this.PerfectGrid1 = new AxPGRID2Lib.AxPerfectGrid();
 			((System.ComponentModel.ISupportInitialize)(this.PerfectGrid1)).BeginInit();
 			this.SuspendLayout();
 			// 
@@ -58,7 +58,7 @@ namespace Sample01
 			this.PerfectGrid1.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("PerfectGrid1.OcxState")));
 			this.PerfectGrid1.Size = new System.Drawing.Size(672, 424);
 			this.PerfectGrid1.TabIndex = 4;
-			this.PerfectGrid1.ChangeValue += new Comrade.PerfectGrid._DPGridEvents_ChangeValueEventHandler(this.PerfectGrid1_ChangeValue);
+			this.PerfectGrid1.ChangeValue += new AxPGRID2Lib._DPGridEvents_ChangeValueEventHandler(this.PerfectGrid1_ChangeValue);
 			// 
 			// Sample01
 			// 
@@ -85,22 +85,22 @@ namespace Sample01
 
 		private void Sample01_Load(object sender, System.EventArgs e)
 		{
-			PerfectGrid1.AlignmentH = PGRID2Lib.AlignmentH.FloatLeft;
+			PerfectGrid1.AlignmentH = PGRID2Lib.AlignmentH.pgah_Left;
 			PerfectGrid1.BorderWidth = 0;
 			PerfectGrid1.ExitCol = 1;
 			PerfectGrid1.FormatString = "#,##0;@";
 			PerfectGrid1.VertBorderWidth = 1;
-			PerfectGrid1.set_ColStyle(5, PGRID2Lib.ColStyle.IntegerEdit);
+			PerfectGrid1.set_ColStyle(5, PGRID2Lib.ColStyle.pgcs_Label);
 			PerfectGrid1.set_ColWidth(0, 50);
 			PerfectGrid1.set_ColWidth(1, 100);
 			PerfectGrid1.set_ColWidth(2, 260);
 			PerfectGrid1.set_ColWidth(3, 60);
 			PerfectGrid1.set_ColWidth(4, 90);
 			PerfectGrid1.set_ColWidth(5, 90);
-			PerfectGrid1.set_ColAlignmentH(3, PGRID2Lib.AlignmentH.Right);
-			PerfectGrid1.set_ColAlignmentH(4, PGRID2Lib.AlignmentH.Right);
-			PerfectGrid1.set_ColAlignmentH(5, PGRID2Lib.AlignmentH.Right);
-			PerfectGrid1.set_ColExitMode(4, PGRID2Lib.MoveMode.ColRow);
+			PerfectGrid1.set_ColAlignmentH(3, PGRID2Lib.AlignmentH.pgah_Right);
+			PerfectGrid1.set_ColAlignmentH(4, PGRID2Lib.AlignmentH.pgah_Right);
+			PerfectGrid1.set_ColAlignmentH(5, PGRID2Lib.AlignmentH.pgah_Right);
+			PerfectGrid1.set_ColExitMode(4, PGRID2Lib.MoveMode.pgmm_RowRel_ColAbs);
 			PerfectGrid1.set_ColExitCol(4, 0);
 			PerfectGrid1.set_ColExitRow(4, 1);
 			// Row 32701 is the total row that ChangeValue writes to. The two numbers must stay in
@@ -117,7 +117,7 @@ namespace Sample01
 			PerfectGrid1.AddItems(0, 100);
 		}
 
-		private void PerfectGrid1_ChangeValue(object eventSender, Comrade.PerfectGrid._DPGridEvents_ChangeValueEvent eventArgs)
+		private void PerfectGrid1_ChangeValue(object eventSender, AxPGRID2Lib._DPGridEvents_ChangeValueEvent eventArgs)
 		{
 			// Only item rows are handled. This skips the header row (-1) and the total row 32701,
 			// so only quantity or price edits on a line recompute anything.

@@ -10,7 +10,7 @@ namespace PGRID2Lib {
     [ComImport()]
     [Guid("33073BE4-E7BB-468D-A1FD-ABF88B213A2C")]
     [TypeLibType(4160)]
-    public interface IGridDual {
+    public interface IGridDual : _DPGrid {
         
         /// <summary>
         /// DispIds -551, -550 and -552 are the standard OLE dispatch ids for DoClick, Refresh and
@@ -1139,5 +1139,52 @@ namespace PGRID2Lib {
         [DispId(-552)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void AboutBox();
+        
+        /// <summary>
+        /// Read-only values the wrapper reads that _DPGrid lacks, and the per-row back colour as a
+        /// get_/set_ pair beside _DPGrid's RowBackColor indexer (same DispId, 220).
+        /// </summary>
+        [DispId(-515)]
+        [ComAliasName("System.Int32")]
+        int hWnd { [DispId(-515)] get; }
+        
+        [DispId(46)]
+        short Col { [DispId(46)] get; }
+        
+        [DispId(47)]
+        short Row { [DispId(47)] get; }
+        
+        [DispId(59)]
+        short Items { [DispId(59)] get; }
+        
+        [DispId(150)]
+        short VisibleCols { [DispId(150)] get; }
+        
+        [DispId(151)]
+        short VisibleRows { [DispId(151)] get; }
+        
+        [DispId(157)]
+        short NonFixedHeight { [DispId(157)] get; }
+        
+        [DispId(158)]
+        short NonFixedWidth { [DispId(158)] get; }
+        
+        [DispId(194)]
+        short MouseRow { [DispId(194)] get; }
+        
+        [DispId(195)]
+        short MouseCol { [DispId(195)] get; }
+        
+        [DispId(321)]
+        short PrevCol { [DispId(321)] get; }
+        
+        [DispId(220)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: ComAliasName("stdole.OLE_COLOR")]
+        uint get_RowBackColor([In()] short Row);
+        
+        [DispId(220)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void set_RowBackColor([In()] short Row, [ComAliasName("stdole.OLE_COLOR")] [In()] uint pVal);
     }
 }

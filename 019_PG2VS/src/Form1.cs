@@ -350,6 +350,36 @@ namespace PG2VS
 			Interaction.SaveSetting(Assembly.GetExecutingAssembly().GetName().Name, "Settings", "Top", this.Top.ToString());
 		}
 		
+		private void btnExecute_Click(object eventSender, System.EventArgs eventArgs)
+		{
+			string strName;
+			convCount = 0;
+			// ConvFile calls DoEvents, so the form is disabled until every file is done.
+			this.Enabled = false;
+			waitDlg.Show(this);
+			waitDlg.Refresh();
+			foreach (object objItem in lstFiles.Items) {
+				strName = objItem.ToString();
+				try {
+					ConvFile(ref strName);
+				} catch (Exception ex) {
+					// A source file left open by the failure is closed so the next one can use number 1.
+					FileSystem.FileClose();
+					Interaction.MsgBox(strName + "\r\n" + ex.Message, Constants.vbCritical, null);
+				}
+			}
+			waitDlg.Hide();
+			this.Enabled = true;
+			Interaction.MsgBox(convCount + " 箇所を変換しました。", Constants.vbInformation, null);
+		}
+		
+		private void lstFiles_KeyDown(object eventSender, System.Windows.Forms.KeyEventArgs eventArgs)
+		{
+			if (eventArgs.KeyCode == Keys.Delete) {
+				btnDelete_Click(btnDelete, EventArgs.Empty);
+			}
+		}
+		
 		private void lstFiles_SelectedIndexChanged(object eventSender, System.EventArgs eventArgs)
 		{
 			CheckDeleteAndExecuteBtn();

@@ -1,0 +1,512 @@
+// Stand-in for the native grid control (CLSID 77f60c70-e1ff-4945-81cb-d85102371b95), which can't
+// be had here. It keeps every cell and setting that the programs give it, shows them in a
+// DataGridView, lets the user edit, and raises ChangeValue, CellGotFocus and CellLostFocus
+// through the sink that the host joins to it. Its IGridDual reaches it through a RealProxy that
+// calls the member of the same name below, and keeps any other get_X/set_X pair as a stored value.
+namespace PGRID2Lib
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Drawing;
+    using System.Globalization;
+    using System.IO;
+    using System.Linq;
+    using System.Reflection;
+    using System.Runtime.InteropServices;
+    using System.Runtime.Remoting.Messaging;
+    using System.Runtime.Remoting.Proxies;
+    using System.Text;
+    using System.Windows.Forms;
+    using AxPGRID2Lib;
+    using AxHost = AxPGRID2Lib.AxHost;
+
+    [Guid("77f60c70-e1ff-4945-81cb-d85102371b95")]
+    public class GridControl : UserControl, IHostedControl
+    {
+        private const int NoIndex = int.MinValue;
+        private const int FooterRow = 32700;
+        private readonly Dictionary<(string, int, int), object> values = new Dictionary<(string, int, int), object>();
+        private readonly SortedSet<int> fixedRows = new SortedSet<int>();
+        private readonly SortedSet<int> cols = new SortedSet<int>();
+        private readonly List<_DPGridEvents> sinks = new List<_DPGridEvents>();
+        private readonly GridView view;
+        private readonly ComboBox list = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Visible = false };
+        private List<int> rowMap = new List<int>(), colMap = new List<int>();
+        private short items;
+
+        private static readonly Dictionary<string, object> defaults = new Dictionary<string, object>
+        {
+            { "ColWidth", (short)-1 }, { "DefWidth", (short)80 }, { "DefHeight", (short)20 }, { "ExitCol", (short)1 },
+            { "ColStyle", ColStyle.pgcs_Text }, { "AlignmentH", AlignmentH.pgah_Auto }, { "ColAlignmentH", AlignmentH.pgah_Inherit },
+            { "CellAlignmentH", AlignmentH.pgah_Inherit }, { "CellEnabled", true }, { "Enabled", true },
+            { "CellRowSpan", (short)1 }, { "CellColSpan", (short)1 }, { "ColExitMode", MoveMode.pgmm_Inherit },
+            { "BackColor", (uint)ColorTranslator.ToOle(Color.White) }, { "ScrollBars", PGRID2Lib.ScrollBars.pgsb_Both },
+            { "FixedBackColor", (uint)ColorTranslator.ToOle(SystemColors.Control) }, { "Font", new AxHost.StdFont(DefaultFont) },
+        };
+
+        public GridControl()
+        {
+            view = new GridView(this) { Dock = DockStyle.Fill };
+            Controls.Add(list);
+            Controls.Add(view);
+            Ocx = new Dispatch(this).GetTransparentProxy();
+            list.SelectionChangeCommitted += (s, e) =>
+            {
+                var cell = (Tuple<int, int>)list.Tag;
+                list.Visible = false;
+                set_CellText((short)cell.Item1, (short)cell.Item2, (string)list.SelectedItem);
+                view.Focus();
+            };
+        }
+
+        public object Ocx { get; }
+
+        public void Advise(object sink) { sinks.Add((_DPGridEvents)sink); }
+
+        public void Unadvise(object sink) { sinks.Remove((_DPGridEvents)sink); }
+
+        private void Fire(Action<_DPGridEvents> raise)
+        {
+            foreach (var sink in sinks.ToArray()) raise(sink);
+        }
+
+        /// <summary>Carries each IGridDual call to the member of the same name, or to the stored values.</summary>
+        private sealed class Dispatch : RealProxy
+        {
+            private readonly GridControl grid;
+
+            public Dispatch(GridControl grid) : base(typeof(IGridDual)) { this.grid = grid; }
+
+            public override IMessage Invoke(IMessage msg)
+            {
+                var call = (IMethodCallMessage)msg;
+                var method = (MethodInfo)call.MethodBase;
+                var args = call.Args;
+                try
+                {
+                    var result = grid.Call(method.Name, args, method.ReturnType);
+                    return new ReturnMessage(result, args, args.Length, call.LogicalCallContext, call);
+                }
+                catch (TargetInvocationException e)
+                {
+                    return new ReturnMessage(e.InnerException, call);
+                }
+                catch (Exception e)
+                {
+                    return new ReturnMessage(e, call);
+                }
+            }
+        }
+
+        private object Call(string name, object[] args, Type returnType)
+        {
+            var own = GetType().GetMethod(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+            if (own != null && own.GetParameters().Length == args.Length) return own.Invoke(this, args);
+            if (name.StartsWith("get_")) return Get(name.Substring(4), Index(args, 0), Index(args, 1), returnType);
+            if (name.StartsWith("set_"))
+            {
+                Set(name.Substring(4), Index(args, 0, args.Length - 1), Index(args, 1, args.Length - 1), args[args.Length - 1]);
+                return null;
+            }
+            return returnType == typeof(void) ? null : Default(returnType);
+        }
+
+        private static int Index(object[] args, int i, int count = int.MaxValue)
+        {
+            return i < Math.Min(args.Length, count) ? Convert.ToInt32(args[i]) : NoIndex;
+        }
+
+        private static object Default(Type type)
+        {
+            return type == typeof(string) ? "" : type.IsValueType ? Activator.CreateInstance(type) : null;
+        }
+
+        private object Get(string name, int a, int b, Type type)
+        {
+            object value;
+            if (values.TryGetValue((name, a, b), out value) || defaults.TryGetValue(name, out value)) return value;
+            return Default(type);
+        }
+
+        private T Get<T>(string name, int a = NoIndex, int b = NoIndex)
+        {
+            return (T)Get(name, a, b, typeof(T));
+        }
+
+        private bool TryGet<T>(string name, int a, int b, out T value)
+        {
+            object stored;
+            value = values.TryGetValue((name, a, b), out stored) ? (T)stored : default(T);
+            return stored != null;
+        }
+
+        private void Set(string name, int a, int b, object value)
+        {
+            values[(name, a, b)] = value;
+            bool byRow = name.StartsWith("Cell") || name.StartsWith("Row");
+            if (byRow && (a < 0 || a > FooterRow) && a != NoIndex) fixedRows.Add(a);
+            int col = name.StartsWith("Cell") ? b : name.StartsWith("Col") ? a : NoIndex;
+            if (col != NoIndex) cols.Add(col);
+            view.Sync();
+        }
+
+        // Cells
+
+        public string get_CellText(short Row, short Col) { return Get<string>("CellText", Row, Col); }
+
+        public void set_CellText(short Row, short Col, string pVal)
+        {
+            string old = get_CellText(Row, Col);
+            Set("CellText", Row, Col, pVal ?? "");
+            if (old != (pVal ?? "")) Fire(s => s.ChangeValue(Row, Col));
+        }
+
+        public double get_CellValue(short Row, short Col)
+        {
+            double value;
+            return Number(get_CellText(Row, Col), out value) ? value : 0;
+        }
+
+        public void set_CellValue(short Row, short Col, double pVal)
+        {
+            set_CellText(Row, Col, pVal.ToString("R", CultureInfo.InvariantCulture));
+        }
+
+        public bool get_CellIsValue(short Row, short Col)
+        {
+            double value;
+            return Number(get_CellText(Row, Col), out value);
+        }
+
+        private static bool Number(string text, out double value)
+        {
+            return double.TryParse(text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value);
+        }
+
+        // Rows
+
+        public short get_Items() { return items; }
+
+        public short AddItems(short Index, short Count)
+        {
+            if (Index < 0 || Index > items || Count <= 0) return 0;
+            foreach (var key in values.Keys.Where(k => (k.Item1.StartsWith("Cell") || k.Item1.StartsWith("Row")) && k.Item2 >= Index && k.Item2 < FooterRow).OrderByDescending(k => k.Item2).ToList())
+            {
+                values[(key.Item1, key.Item2 + Count, key.Item3)] = values[key];
+                values.Remove(key);
+            }
+            items += Count;
+            string[] fields = get_TextAtAddItem().Split(',');
+            for (short row = Index; row < Index + Count; row++)
+            {
+                for (short col = 0; col < fields.Length; col++)
+                    if (fields[col].Length > 0) Set("CellText", row, col, fields[col]);
+                for (short col = 0; col < fields.Length; col++)
+                    if (fields[col].Length > 0) Fire(s => s.ChangeValue(row, col));
+            }
+            view.Sync();
+            return Count;
+        }
+
+        public string get_TextAtAddItem() { return Get<string>("TextAtAddItem"); }
+
+        public short LoadFile(string Path, short Index)
+        {
+            string[] lines = File.ReadAllLines(Path, Encoding.UTF8);
+            for (int i = 0; i < lines.Length; i++)
+            {
+                int row = Index + i;
+                if (row >= items) items = (short)(row + 1);
+                string[] fields = lines[i].Split(',');
+                for (int col = 0; col < fields.Length; col++) Set("CellText", row, col, fields[col]);
+            }
+            view.Sync();
+            return (short)lines.Length;
+        }
+
+        // Columns
+
+        public void ArrangeColWidth(short Col)
+        {
+            int width = rowMap.Select(row => TextRenderer.MeasureText(Display(row, Col).Item1, view.Font).Width + 8).DefaultIfEmpty(0).Max();
+            Set("ColWidth", Col, NoIndex, (short)width);
+        }
+
+        public short VisibleCol(short Col)
+        {
+            int index = colMap.IndexOf(Col);
+            if (index >= 0 && view.Columns[index].Frozen == false) view.FirstDisplayedScrollingColumnIndex = index;
+            return Col;
+        }
+
+        // The editor
+
+        public string get_Text()
+        {
+            if (view.EditingControl != null) return view.EditingControl.Text;
+            var cell = view.CurrentCell;
+            return cell == null ? "" : get_CellText((short)rowMap[cell.RowIndex], (short)colMap[cell.ColumnIndex]);
+        }
+
+        public void set_Text(string pVal)
+        {
+            if (view.EditingControl != null) view.EditingControl.Text = pVal;
+            else if (view.CurrentCell != null) set_CellText((short)rowMap[view.CurrentCell.RowIndex], (short)colMap[view.CurrentCell.ColumnIndex], pVal);
+        }
+
+        /// <summary>The text a cell shows under its format string, and the colour the format names.</summary>
+        private Tuple<string, Color> Display(int row, int col)
+        {
+            string text = Get<string>("CellText", row, col);
+            string format;
+            if (row < 0 || !(TryGet("CellFormatString", row, col, out format) || TryGet("ColFormatString", col, NoIndex, out format)))
+                format = row < 0 ? "" : Get<string>("FormatString");
+            return Format(text, format);
+        }
+
+        /// <summary>
+        /// Applies a format: sections positive;negative;text, # and 0 (full-width too) with
+        /// grouping and decimals, \-escaped and quoted literals, a colour in brackets, @ for the text.
+        /// </summary>
+        public static Tuple<string, Color> Format(string text, string format)
+        {
+            var color = Color.Empty;
+            if (string.IsNullOrEmpty(format) || text.Length == 0) return Tuple.Create(text, color);
+            format = format.Replace('＃', '#').Replace('０', '0');
+            var sections = format.Split(';');
+            double value;
+            bool number = Number(text, out value);
+            string section = !number ? (sections.Length > 2 ? sections[2] : sections.Length == 2 ? sections[1] : sections[0])
+                : value < 0 && sections.Length > 1 ? sections[1] : sections[0];
+            if (number && value < 0 && sections.Length > 1) value = -value;
+            var result = new StringBuilder();
+            string core = "";
+            int at = -1;
+            for (int i = 0; i < section.Length; i++)
+            {
+                char c = section[i];
+                if (c == '\\' && i + 1 < section.Length) result.Append(section[++i]);
+                else if (c == '"') { int end = section.IndexOf('"', i + 1); if (end < 0) end = section.Length; result.Append(section, i + 1, end - i - 1); i = end; }
+                else if (c == '[') { int end = section.IndexOf(']', i); if (end < 0) end = section.Length - 1; color = ColorName(section.Substring(i + 1, end - i - 1)); i = end; }
+                else if (c == '@') result.Append(text);
+                else if (number && "#0,.".IndexOf(c) >= 0 && (core.Length == 0 || at == result.Length)) { if (core.Length == 0) at = result.Length; core += c; }
+                else result.Append(c);
+            }
+            if (!number) return Tuple.Create(section.IndexOf('@') >= 0 ? result.ToString() : text, color);
+            if (core.IndexOf('#') < 0 && core.IndexOf('0') < 0) return Tuple.Create(text, color);
+            int point = core.IndexOf('.');
+            string whole = point < 0 ? core : core.Substring(0, point), fraction = point < 0 ? "" : core.Substring(point + 1);
+            string pattern = (whole.IndexOf(',') >= 0 ? "#,##" : "") + new string('0', Math.Max(whole.Count(ch => ch == '0'), 0))
+                + (fraction.Length > 0 ? "." + new string('0', fraction.Count(ch => ch == '0')) + new string('#', fraction.Count(ch => ch == '#')) : "");
+            if (pattern.EndsWith("##") || pattern.Length == 0 || pattern.EndsWith(",")) pattern += "#";
+            result.Insert(at, value.ToString(pattern, CultureInfo.InvariantCulture));
+            return Tuple.Create(result.ToString(), color);
+        }
+
+        private static Color ColorName(string name)
+        {
+            switch (name)
+            {
+                case "赤": case "Red": return Color.Red;
+                case "青": case "Blue": return Color.Blue;
+                case "緑": case "Green": return Color.Green;
+                case "黄": case "Yellow": return Color.Yellow;
+                case "白": case "White": return Color.White;
+                default: return Color.Black;
+            }
+        }
+
+        private static Color Ole(uint color) { return ColorTranslator.FromOle((int)color); }
+
+        private bool Fixed(int row, int col) { return row < 0 || row > FooterRow || col < 0 || col > FooterRow; }
+
+        private bool Editable(int row, int col)
+        {
+            var style = Get<ColStyle>("ColStyle", col);
+            return !Fixed(row, col) && row < items && Get<bool>("CellEnabled", row, col) && style != ColStyle.pgcs_Label && style != ColStyle.pgcs_Picture;
+        }
+
+        /// <summary>The merged block that holds a cell: its top-left cell, or the cell itself.</summary>
+        private Point Anchor(int row, int col)
+        {
+            foreach (var key in values.Keys.Where(k => (k.Item1 == "CellRowSpan" || k.Item1 == "CellColSpan") && k.Item2 <= row && k.Item3 <= col))
+            {
+                int rows = Get<short>("CellRowSpan", key.Item2, key.Item3), columns = Get<short>("CellColSpan", key.Item2, key.Item3);
+                if (row < key.Item2 + rows && col < key.Item3 + columns && colMap.IndexOf(col) - colMap.IndexOf(key.Item3) < columns) return new Point(key.Item3, key.Item2);
+            }
+            return new Point(col, row);
+        }
+
+        /// <summary>The grid's window: a DataGridView in virtual mode over the stored cells.</summary>
+        private sealed class GridView : DataGridView
+        {
+            private readonly GridControl grid;
+            private bool syncing;
+
+            public GridView(GridControl grid)
+            {
+                this.grid = grid;
+                VirtualMode = true;
+                ColumnHeadersVisible = false;
+                RowHeadersVisible = false;
+                AllowUserToAddRows = false;
+                AllowUserToDeleteRows = false;
+                AllowUserToResizeRows = false;
+                SelectionMode = DataGridViewSelectionMode.CellSelect;
+                MultiSelect = false;
+                EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
+                CellValueNeeded += (s, e) => e.Value = grid.Get<string>("CellText", grid.rowMap[e.RowIndex], grid.colMap[e.ColumnIndex]);
+                CellValuePushed += (s, e) => grid.set_CellText((short)grid.rowMap[e.RowIndex], (short)grid.colMap[e.ColumnIndex], Convert.ToString(e.Value));
+                CellFormatting += OnFormatting;
+                CellPainting += OnPainting;
+                CellBeginEdit += OnBeginEdit;
+                CellEnter += (s, e) => { if (!syncing) grid.Fire(k => k.CellGotFocus((short)grid.rowMap[e.RowIndex], (short)grid.colMap[e.ColumnIndex])); };
+                CellLeave += (s, e) => { if (!syncing) grid.Fire(k => k.CellLostFocus((short)grid.rowMap[e.RowIndex], (short)grid.colMap[e.ColumnIndex])); };
+                DataError += (s, e) => e.ThrowException = false;
+            }
+
+            /// <summary>Lays the rows and columns out again after the stored values changed.</summary>
+            public void Sync()
+            {
+                var rows = grid.fixedRows.Where(r => r < 0).Concat(Enumerable.Range(0, grid.items)).Concat(grid.fixedRows.Where(r => r > FooterRow)).ToList();
+                var columns = grid.cols.Count == 0 ? new List<int>() : grid.cols.Where(c => c < 0).Concat(Enumerable.Range(0, grid.cols.Where(c => c >= 0 && c <= FooterRow).DefaultIfEmpty(-1).Max() + 1)).Concat(grid.cols.Where(c => c > FooterRow)).ToList();
+                syncing = true;
+                try
+                {
+                    if (!columns.SequenceEqual(grid.colMap))
+                    {
+                        grid.colMap = columns;
+                        ColumnCount = columns.Count;
+                        foreach (DataGridViewColumn column in Columns) column.SortMode = DataGridViewColumnSortMode.NotSortable;
+                    }
+                    if (!rows.SequenceEqual(grid.rowMap))
+                    {
+                        grid.rowMap = rows;
+                        RowCount = rows.Count;
+                    }
+                    for (int i = 0; i < columns.Count; i++)
+                    {
+                        short width = grid.Get<short>("ColWidth", columns[i]);
+                        Columns[i].Width = Math.Max(2, (int)(width < 0 ? grid.Get<short>("DefWidth") : width));
+                        Columns[i].Frozen = columns[i] < 0;
+                    }
+                    int frozen = rows.Count(r => r < 0);
+                    for (int i = 0; i < rows.Count; i++)
+                    {
+                        short height;
+                        var row = Rows[i];
+                        int want = grid.TryGet("RowHeight", rows[i], NoIndex, out height) && height > 0 ? height : grid.Get<short>("DefHeight");
+                        if (row.Height != want) Rows[i].Height = Math.Max(2, want);
+                        if (i < frozen && !row.Frozen) Rows[i].Frozen = true;
+                    }
+                    ScrollBars = (System.Windows.Forms.ScrollBars)Math.Min(3, (int)grid.Get<PGRID2Lib.ScrollBars>("ScrollBars"));
+                }
+                finally { syncing = false; }
+                Invalidate();
+            }
+
+            private void OnFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+            {
+                if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+                int row = grid.rowMap[e.RowIndex], col = grid.colMap[e.ColumnIndex];
+                var shown = grid.Display(row, col);
+                e.Value = shown.Item1;
+                e.FormattingApplied = true;
+                uint color;
+                object font;
+                bool odd = row >= 0 && row < FooterRow && row % 2 == 1;
+                e.CellStyle.BackColor = Ole(grid.TryGet("CellBackColor", row, col, out color) || grid.TryGet("RowBackColor", row, NoIndex, out color) ? color
+                    : grid.Fixed(row, col) ? grid.Get<uint>("FixedBackColor")
+                    : !grid.Get<bool>("CellEnabled", row, col) && grid.TryGet("DisabledColor", NoIndex, NoIndex, out color) ? color
+                    : odd && grid.TryGet("OddRowBackColor", NoIndex, NoIndex, out color) ? color : grid.Get<uint>("BackColor"));
+                e.CellStyle.ForeColor = grid.TryGet("CellForeColor", row, col, out color) ? Ole(color) : !shown.Item2.IsEmpty ? shown.Item2 : Ole(grid.Get<uint>("ForeColor"));
+                e.CellStyle.SelectionBackColor = ControlPaint.Dark(e.CellStyle.BackColor, 0.1f);
+                e.CellStyle.SelectionForeColor = e.CellStyle.ForeColor;
+                if (grid.TryGet("ColFont", col, NoIndex, out font) || grid.TryGet("Font", NoIndex, NoIndex, out font)) e.CellStyle.Font = ((AxHost.StdFont)font).Font;
+                var align = grid.Get<AlignmentH>("CellAlignmentH", row, col);
+                if (align == AlignmentH.pgah_Inherit) align = grid.Get<AlignmentH>("ColAlignmentH", col);
+                if (align == AlignmentH.pgah_Inherit || row < 0) align = row < 0 ? AlignmentH.pgah_Center : grid.Get<AlignmentH>("AlignmentH");
+                if (align == AlignmentH.pgah_Auto || align == AlignmentH.pgah_Inherit) align = grid.get_CellIsValue((short)row, (short)col) ? AlignmentH.pgah_Right : AlignmentH.pgah_Left;
+                e.CellStyle.Alignment = align == AlignmentH.pgah_Right ? DataGridViewContentAlignment.MiddleRight
+                    : align == AlignmentH.pgah_Center ? DataGridViewContentAlignment.MiddleCenter : DataGridViewContentAlignment.MiddleLeft;
+            }
+
+            /// <summary>Draws a cell's picture, or its text; a merged block's top-left text across the block.</summary>
+            private void OnPainting(object sender, DataGridViewCellPaintingEventArgs e)
+            {
+                if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+                int row = grid.rowMap[e.RowIndex], col = grid.colMap[e.ColumnIndex];
+                e.Paint(e.ClipBounds, DataGridViewPaintParts.All & ~DataGridViewPaintParts.ContentForeground);
+                object picture;
+                if (grid.TryGet("CellPicture", row, col, out picture))
+                {
+                    var image = ((AxHost.StdPicture)picture).Image;
+                    e.Graphics.DrawImage(image, e.CellBounds.X + (e.CellBounds.Width - image.Width) / 2, e.CellBounds.Y + (e.CellBounds.Height - image.Height) / 2, image.Width, image.Height);
+                }
+                else if (!IsCurrentCellInEditMode || CurrentCell.RowIndex != e.RowIndex || CurrentCell.ColumnIndex != e.ColumnIndex)
+                {
+                    var anchor = grid.Anchor(row, col);
+                    var block = e.CellBounds;
+                    for (int i = grid.colMap.IndexOf(anchor.X); i >= 0 && i < e.ColumnIndex; i++) block.X -= Columns[i].Width;
+                    for (int i = grid.rowMap.IndexOf(anchor.Y); i >= 0 && i < e.RowIndex; i++) block.Y -= Rows[i].Height;
+                    block.Width = 0;
+                    for (int i = grid.colMap.IndexOf(anchor.X), n = 0; i >= 0 && i < Columns.Count && n < grid.Get<short>("CellColSpan", anchor.Y, anchor.X); i++, n++) block.Width += Columns[i].Width;
+                    block.Height = 0;
+                    for (int i = grid.rowMap.IndexOf(anchor.Y), n = 0; i >= 0 && i < Rows.Count && n < grid.Get<short>("CellRowSpan", anchor.Y, anchor.X); i++, n++) block.Height += Rows[i].Height;
+                    var style = e.CellStyle;
+                    var flags = style.Alignment == DataGridViewContentAlignment.MiddleRight ? TextFormatFlags.Right : style.Alignment == DataGridViewContentAlignment.MiddleCenter ? TextFormatFlags.HorizontalCenter : TextFormatFlags.Left;
+                    e.Graphics.SetClip(Rectangle.Intersect(e.CellBounds, e.ClipBounds));
+                    TextRenderer.DrawText(e.Graphics, anchor == new Point(col, row) ? Convert.ToString(e.FormattedValue) : grid.Display(anchor.Y, anchor.X).Item1, style.Font, block, style.ForeColor, flags | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPrefix);
+                    e.Graphics.ResetClip();
+                }
+                e.Handled = true;
+            }
+
+            /// <summary>Only editable cells take the editor; a list column offers its list instead.</summary>
+            private void OnBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+            {
+                int row = grid.rowMap[e.RowIndex], col = grid.colMap[e.ColumnIndex];
+                var style = grid.Get<ColStyle>("ColStyle", col);
+                if (!grid.Editable(row, col)) e.Cancel = true;
+                else if (style == ColStyle.pgcs_DropDownList || style == ColStyle.pgcs_DropDownCombo)
+                {
+                    e.Cancel = true;
+                    grid.list.Items.Clear();
+                    grid.list.Items.AddRange(grid.Get<string>("ColList", col).Split(','));
+                    grid.list.Tag = Tuple.Create(row, col);
+                    grid.list.Bounds = GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
+                    grid.list.Visible = true;
+                    grid.list.BringToFront();
+                    grid.list.Focus();
+                    grid.list.DroppedDown = true;
+                }
+            }
+
+            /// <summary>Enter and Tab commit the edit and move as the column's exit settings say.</summary>
+            protected override bool ProcessDialogKey(Keys keyData)
+            {
+                if ((keyData == Keys.Enter || keyData == Keys.Tab) && CurrentCell != null)
+                {
+                    EndEdit();
+                    int row = grid.rowMap[CurrentCell.RowIndex], col = grid.colMap[CurrentCell.ColumnIndex];
+                    var mode = grid.Get<MoveMode>("ColExitMode", col);
+                    short exitCol, exitRow;
+                    if (!grid.TryGet("ColExitCol", col, NoIndex, out exitCol)) exitCol = grid.Get<short>("ExitCol");
+                    if (!grid.TryGet("ColExitRow", col, NoIndex, out exitRow)) exitRow = grid.Get<short>("ExitRow");
+                    int toRow = mode == MoveMode.pgmm_Absolute || mode == MoveMode.pgmm_RowAbs_ColRel ? exitRow : row + exitRow;
+                    int toCol = mode == MoveMode.pgmm_Absolute || mode == MoveMode.pgmm_RowRel_ColAbs ? exitCol : col + exitCol;
+                    int c = grid.colMap.IndexOf(toCol), r = grid.rowMap.IndexOf(toRow);
+                    if (c < 0 && toCol > col) { c = grid.colMap.IndexOf(0); r = grid.rowMap.IndexOf(toRow + 1); }
+                    if (r >= 0 && c >= 0) CurrentCell = this[c, r];
+                    return true;
+                }
+                return base.ProcessDialogKey(keyData);
+            }
+
+            protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+            {
+                return e.KeyCode == Keys.Enter || e.KeyCode == Keys.Tab ? ProcessDialogKey(e.KeyData) : base.ProcessDataGridViewKey(e);
+            }
+        }
+    }
+}
