@@ -127,7 +127,15 @@ namespace AxPGRID2Lib
             base.Dispose(disposing);
         }
 
-        protected static Color GetColorFromOleColor(uint color) { return ColorTranslator.FromOle((int)color); }
+        protected static Color GetColorFromOleColor(uint color) { return FromOle(color); }
+
+        // OLE_COLOR 0x800000nn names system colour nn; Mono's FromOle reads it as plain RGB.
+        private static readonly KnownColor[] SystemOleColors = { KnownColor.ScrollBar, KnownColor.Desktop, KnownColor.ActiveCaption, KnownColor.InactiveCaption, KnownColor.Menu, KnownColor.Window, KnownColor.WindowFrame, KnownColor.MenuText, KnownColor.WindowText, KnownColor.ActiveCaptionText, KnownColor.ActiveBorder, KnownColor.InactiveBorder, KnownColor.AppWorkspace, KnownColor.Highlight, KnownColor.HighlightText, KnownColor.Control, KnownColor.ControlDark, KnownColor.GrayText, KnownColor.ControlText, KnownColor.InactiveCaptionText, KnownColor.ControlLightLight, KnownColor.ControlDarkDark, KnownColor.ControlLight, KnownColor.InfoText, KnownColor.Info };
+
+        internal static Color FromOle(uint color)
+        {
+            return (color & 0x80000000) != 0 && (color & 0xFFFFFF) < SystemOleColors.Length ? Color.FromKnownColor(SystemOleColors[color & 0xFFFFFF]) : ColorTranslator.FromOle((int)color);
+        }
 
         protected static uint GetOleColorFromColor(Color color) { return (uint)ColorTranslator.ToOle(color); }
 

@@ -30,7 +30,7 @@ namespace PGRID2Lib
         private readonly SortedSet<int> cols = new SortedSet<int>();
         private readonly List<_DPGridEvents> sinks = new List<_DPGridEvents>();
         private readonly GridView view;
-        private readonly ComboBox list = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Visible = false };
+        private readonly ComboBox list = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, DrawMode = DrawMode.OwnerDrawFixed, Visible = false };
         private List<int> rowMap = new List<int>(), colMap = new List<int>();
         private short items;
 
@@ -50,13 +50,18 @@ namespace PGRID2Lib
             Controls.Add(list);
             Controls.Add(view);
             Ocx = new Dispatch(this).GetTransparentProxy();
-            list.SelectionChangeCommitted += (s, e) =>
+            EventHandler commit = (s, e) =>
             {
                 var cell = (Tuple<int, int>)list.Tag;
                 list.Visible = false;
                 set_CellText((short)cell.Item1, (short)cell.Item2, (string)list.SelectedItem);
                 view.Focus();
             };
+            list.SelectionChangeCommitted += commit;
+            // Mono commits only a mouse pick and draws no CJK in the list: Enter commits, TextRenderer draws.
+            list.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter && list.SelectedItem != null) commit(s, e); };
+            list.DrawItem += (s, e) => { e.DrawBackground(); if (e.Index >= 0) TextRenderer.DrawText(e.Graphics, (string)list.Items[e.Index], e.Font, e.Bounds, e.ForeColor, TextFormatFlags.Left | TextFormatFlags.VerticalCenter); };
+            list.Leave += (s, e) => list.Visible = false;
         }
 
         public object Ocx { get; }
@@ -67,7 +72,9 @@ namespace PGRID2Lib
 
         private void Fire(Action<_DPGridEvents> raise)
         {
-            foreach (var sink in sinks.ToArray()) raise(sink);
+            // A handler's exception reached the native control as a failed HRESULT, which it ignored.
+            foreach (var sink in sinks.ToArray())
+                try { raise(sink); } catch (Exception e) { System.Diagnostics.Trace.WriteLine(e); }
         }
 
         /// <summary>Carries each IGridDual call to the member of the same name, or to the stored values.</summary>
@@ -152,10 +159,11 @@ namespace PGRID2Lib
 
         // Cells
 
-        public string get_CellText(short Row, short Col) { return Get<string>("CellText", Row, Col); }
+        public string get_CellText(short Row, short Col) { Merged(ref Row, ref Col); return Get<string>("CellText", Row, Col); }
 
         public void set_CellText(short Row, short Col, string pVal)
         {
+            Merged(ref Row, ref Col);
             string old = get_CellText(Row, Col);
             Set("CellText", Row, Col, pVal ?? "");
             if (old != (pVal ?? "")) Fire(s => s.ChangeValue(Row, Col));
@@ -228,7 +236,9 @@ namespace PGRID2Lib
 
         public void ArrangeColWidth(short Col)
         {
-            int width = rowMap.Select(row => TextRenderer.MeasureText(Display(row, Col).Item1, view.Font).Width + 8).DefaultIfEmpty(0).Max();
+            object font;
+            var measure = TryGet("ColFont", Col, NoIndex, out font) ? ((AxHost.StdFont)font).Font : view.Font;
+            int width = rowMap.Select(row => TextRenderer.MeasureText(Display(row, Col).Item1, measure).Width + 8).DefaultIfEmpty(0).Max();
             Set("ColWidth", Col, NoIndex, (short)width);
         }
 
@@ -244,6 +254,7 @@ namespace PGRID2Lib
         public string get_Text()
         {
             if (view.EditingControl != null) return view.EditingControl.Text;
+            if (view.Leaving != null) return view.Leaving;
             var cell = view.CurrentCell;
             return cell == null ? "" : get_CellText((short)rowMap[cell.RowIndex], (short)colMap[cell.ColumnIndex]);
         }
@@ -316,7 +327,7 @@ namespace PGRID2Lib
             }
         }
 
-        private static Color Ole(uint color) { return ColorTranslator.FromOle((int)color); }
+        private static Color Ole(uint color) { return AxHost.FromOle(color); }
 
         private bool Fixed(int row, int col) { return row < 0 || row > FooterRow || col < 0 || col > FooterRow; }
 
@@ -324,6 +335,24 @@ namespace PGRID2Lib
         {
             var style = Get<ColStyle>("ColStyle", col);
             return !Fixed(row, col) && row < items && Get<bool>("CellEnabled", row, col) && style != ColStyle.pgcs_Label && style != ColStyle.pgcs_Picture;
+        }
+
+        /// <summary>A cell's alignment: its own, else its column's, else the grid's; automatic puts numbers right.</summary>
+        private AlignmentH Align(int row, int col)
+        {
+            var align = Get<AlignmentH>("CellAlignmentH", row, col);
+            if (align == AlignmentH.pgah_Inherit) align = Get<AlignmentH>("ColAlignmentH", col);
+            if (align == AlignmentH.pgah_Inherit) align = Get<AlignmentH>("AlignmentH");
+            return align == AlignmentH.pgah_Auto || align == AlignmentH.pgah_Inherit ? (get_CellIsValue((short)row, (short)col) ? AlignmentH.pgah_Right : AlignmentH.pgah_Left) : align;
+        }
+
+        /// <summary>In pgmcam_Merge mode a cell inside a merged block reads and writes the block's top-left cell.</summary>
+        private void Merged(ref short row, ref short col)
+        {
+            if (Get<MergedCellAccessMode>("MergedCellAccessMode") != MergedCellAccessMode.pgmcam_Merge) return;
+            var at = Anchor(row, col);
+            row = (short)at.Y;
+            col = (short)at.X;
         }
 
         /// <summary>The merged block that holds a cell: its top-left cell, or the cell itself.</summary>
@@ -341,7 +370,10 @@ namespace PGRID2Lib
         private sealed class GridView : DataGridView
         {
             private readonly GridControl grid;
-            private bool syncing;
+            private bool syncing, committing;
+
+            /// <summary>The editor's text while the cell it was typed into is being left.</summary>
+            public string Leaving { get; private set; }
 
             public GridView(GridControl grid)
             {
@@ -356,19 +388,30 @@ namespace PGRID2Lib
                 MultiSelect = false;
                 EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
                 CellValueNeeded += (s, e) => e.Value = grid.Get<string>("CellText", grid.rowMap[e.RowIndex], grid.colMap[e.ColumnIndex]);
-                CellValuePushed += (s, e) => grid.set_CellText((short)grid.rowMap[e.RowIndex], (short)grid.colMap[e.ColumnIndex], Convert.ToString(e.Value));
+                CellValuePushed += (s, e) =>
+                {
+                    if (committing) grid.set_CellText((short)grid.rowMap[e.RowIndex], (short)grid.colMap[e.ColumnIndex], Convert.ToString(e.Value));
+                    else Leaving = Convert.ToString(e.Value);
+                };
                 CellFormatting += OnFormatting;
                 CellPainting += OnPainting;
                 CellBeginEdit += OnBeginEdit;
                 CellEnter += (s, e) => { if (!syncing) grid.Fire(k => k.CellGotFocus((short)grid.rowMap[e.RowIndex], (short)grid.colMap[e.ColumnIndex])); };
-                CellLeave += (s, e) => { if (!syncing) grid.Fire(k => k.CellLostFocus((short)grid.rowMap[e.RowIndex], (short)grid.colMap[e.ColumnIndex])); };
+                // Only Enter and Tab commit an edit: leaving the cell otherwise drops the typed text.
+                CellLeave += (s, e) =>
+                {
+                    if (syncing) return;
+                    grid.Fire(k => k.CellLostFocus((short)grid.rowMap[e.RowIndex], (short)grid.colMap[e.ColumnIndex]));
+                    Leaving = null;
+                };
                 DataError += (s, e) => e.ThrowException = false;
             }
 
             /// <summary>Lays the rows and columns out again after the stored values changed.</summary>
             public void Sync()
             {
-                var rows = grid.fixedRows.Where(r => r < 0).Concat(Enumerable.Range(0, grid.items)).Concat(grid.fixedRows.Where(r => r > FooterRow)).ToList();
+                // Mono's DataGridView throws when it gets rows before any column, so rows wait for one.
+                var rows = grid.cols.Count == 0 ? new List<int>() : grid.fixedRows.Where(r => r < 0).Concat(Enumerable.Range(0, grid.items)).Concat(grid.fixedRows.Where(r => r > FooterRow)).ToList();
                 var columns = grid.cols.Count == 0 ? new List<int>() : grid.cols.Where(c => c < 0).Concat(Enumerable.Range(0, grid.cols.Where(c => c >= 0 && c <= FooterRow).DefaultIfEmpty(-1).Max() + 1)).Concat(grid.cols.Where(c => c > FooterRow)).ToList();
                 syncing = true;
                 try
@@ -396,6 +439,7 @@ namespace PGRID2Lib
                         short height;
                         var row = Rows[i];
                         int want = grid.TryGet("RowHeight", rows[i], NoIndex, out height) && height > 0 ? height : grid.Get<short>("DefHeight");
+                        if (want <= 0) want = (short)defaults["DefHeight"]; // 0: the height the font gives
                         if (row.Height != want) Rows[i].Height = Math.Max(2, want);
                         if (i < frozen && !row.Frozen) Rows[i].Frozen = true;
                     }
@@ -417,16 +461,14 @@ namespace PGRID2Lib
                 bool odd = row >= 0 && row < FooterRow && row % 2 == 1;
                 e.CellStyle.BackColor = Ole(grid.TryGet("CellBackColor", row, col, out color) || grid.TryGet("RowBackColor", row, NoIndex, out color) ? color
                     : grid.Fixed(row, col) ? grid.Get<uint>("FixedBackColor")
-                    : !grid.Get<bool>("CellEnabled", row, col) && grid.TryGet("DisabledColor", NoIndex, NoIndex, out color) ? color
                     : odd && grid.TryGet("OddRowBackColor", NoIndex, NoIndex, out color) ? color : grid.Get<uint>("BackColor"));
-                e.CellStyle.ForeColor = grid.TryGet("CellForeColor", row, col, out color) ? Ole(color) : !shown.Item2.IsEmpty ? shown.Item2 : Ole(grid.Get<uint>("ForeColor"));
+                // DisabledColor is the text colour of disabled cells.
+                e.CellStyle.ForeColor = grid.TryGet("CellForeColor", row, col, out color) ? Ole(color)
+                    : !grid.Get<bool>("CellEnabled", row, col) && grid.TryGet("DisabledColor", NoIndex, NoIndex, out color) ? Ole(color) : !shown.Item2.IsEmpty ? shown.Item2 : Ole(grid.Get<uint>("ForeColor"));
                 e.CellStyle.SelectionBackColor = ControlPaint.Dark(e.CellStyle.BackColor, 0.1f);
                 e.CellStyle.SelectionForeColor = e.CellStyle.ForeColor;
                 if (grid.TryGet("ColFont", col, NoIndex, out font) || grid.TryGet("Font", NoIndex, NoIndex, out font)) e.CellStyle.Font = ((AxHost.StdFont)font).Font;
-                var align = grid.Get<AlignmentH>("CellAlignmentH", row, col);
-                if (align == AlignmentH.pgah_Inherit) align = grid.Get<AlignmentH>("ColAlignmentH", col);
-                if (align == AlignmentH.pgah_Inherit || row < 0) align = row < 0 ? AlignmentH.pgah_Center : grid.Get<AlignmentH>("AlignmentH");
-                if (align == AlignmentH.pgah_Auto || align == AlignmentH.pgah_Inherit) align = grid.get_CellIsValue((short)row, (short)col) ? AlignmentH.pgah_Right : AlignmentH.pgah_Left;
+                var align = grid.Align(row, col);
                 e.CellStyle.Alignment = align == AlignmentH.pgah_Right ? DataGridViewContentAlignment.MiddleRight
                     : align == AlignmentH.pgah_Center ? DataGridViewContentAlignment.MiddleCenter : DataGridViewContentAlignment.MiddleLeft;
             }
@@ -454,7 +496,8 @@ namespace PGRID2Lib
                     block.Height = 0;
                     for (int i = grid.rowMap.IndexOf(anchor.Y), n = 0; i >= 0 && i < Rows.Count && n < grid.Get<short>("CellRowSpan", anchor.Y, anchor.X); i++, n++) block.Height += Rows[i].Height;
                     var style = e.CellStyle;
-                    var flags = style.Alignment == DataGridViewContentAlignment.MiddleRight ? TextFormatFlags.Right : style.Alignment == DataGridViewContentAlignment.MiddleCenter ? TextFormatFlags.HorizontalCenter : TextFormatFlags.Left;
+                    var align = grid.Align(anchor.Y, anchor.X);
+                    var flags = align == AlignmentH.pgah_Right ? TextFormatFlags.Right : align == AlignmentH.pgah_Center ? TextFormatFlags.HorizontalCenter : TextFormatFlags.Left;
                     e.Graphics.SetClip(Rectangle.Intersect(e.CellBounds, e.ClipBounds));
                     TextRenderer.DrawText(e.Graphics, anchor == new Point(col, row) ? Convert.ToString(e.FormattedValue) : grid.Display(anchor.Y, anchor.X).Item1, style.Font, block, style.ForeColor, flags | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPrefix);
                     e.Graphics.ResetClip();
@@ -487,7 +530,8 @@ namespace PGRID2Lib
             {
                 if ((keyData == Keys.Enter || keyData == Keys.Tab) && CurrentCell != null)
                 {
-                    EndEdit();
+                    committing = true;
+                    try { EndEdit(); } finally { committing = false; }
                     int row = grid.rowMap[CurrentCell.RowIndex], col = grid.colMap[CurrentCell.ColumnIndex];
                     var mode = grid.Get<MoveMode>("ColExitMode", col);
                     short exitCol, exitRow;

@@ -8,7 +8,7 @@ namespace Sample02
 {
 public class Sample02 : Form
 {
-	public Comrade.PerfectGrid.AxPerfectGrid PerfectGrid1;
+	public AxPGRID2Lib.AxPerfectGrid PerfectGrid1;
 
 	private Container components;
 
@@ -34,7 +34,7 @@ public class Sample02 : Form
 	private void InitializeComponent()
 	{
 		System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(Sample02));
-		this.PerfectGrid1 = new Comrade.PerfectGrid.AxPerfectGrid();
+		this.PerfectGrid1 = new AxPGRID2Lib.AxPerfectGrid();
 		((System.ComponentModel.ISupportInitialize)(this.PerfectGrid1)).BeginInit();
 		this.SuspendLayout();
 		// 
@@ -45,7 +45,7 @@ public class Sample02 : Form
 		this.PerfectGrid1.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("PerfectGrid1.OcxState")));
 		this.PerfectGrid1.Size = new System.Drawing.Size(769, 425);
 		this.PerfectGrid1.TabIndex = 1;
-		this.PerfectGrid1.ChangeValue += new Comrade.PerfectGrid._DPGridEvents_ChangeValueEventHandler(this.PerfectGrid1_ChangeValue);
+		this.PerfectGrid1.ChangeValue += new AxPGRID2Lib._DPGridEvents_ChangeValueEventHandler(this.PerfectGrid1_ChangeValue);
 		// 
 		// Sample02
 		// 
@@ -73,7 +73,7 @@ public class Sample02 : Form
 	private void Sample02_Load(object sender, System.EventArgs e)
 	{
 		//Set the properties of grid
-		PerfectGrid1.AlignmentH = PGRID2Lib.AlignmentH.GridAlignLeft;
+		PerfectGrid1.AlignmentH = PGRID2Lib.AlignmentH.pgah_Left;
 		PerfectGrid1.ExitCol = 1;
 		PerfectGrid1.FormatString = "＃;@";
 		PerfectGrid1.SepStep = 6;
@@ -93,16 +93,16 @@ public class Sample02 : Form
 		PerfectGrid1.set_ColFormatString(2, "yymmdd");
 		PerfectGrid1.set_ColFormatString(3, "00000");
 		
-		PerfectGrid1.set_ColAlignmentH(4, PGRID2Lib.AlignmentH.GridAlignRight);
-		PerfectGrid1.set_ColAlignmentH(5, PGRID2Lib.AlignmentH.GridAlignRight);
-		PerfectGrid1.set_ColAlignmentH(6, PGRID2Lib.AlignmentH.GridAlignRight);
-		PerfectGrid1.set_ColAlignmentH(7, PGRID2Lib.AlignmentH.GridAlignRight);
+		PerfectGrid1.set_ColAlignmentH(4, PGRID2Lib.AlignmentH.pgah_Right);
+		PerfectGrid1.set_ColAlignmentH(5, PGRID2Lib.AlignmentH.pgah_Right);
+		PerfectGrid1.set_ColAlignmentH(6, PGRID2Lib.AlignmentH.pgah_Right);
+		PerfectGrid1.set_ColAlignmentH(7, PGRID2Lib.AlignmentH.pgah_Right);
 		
 		// Columns 6 and 7 are filled by the ChangeValue handler, so they are protected from direct
 		// editing.
-		PerfectGrid1.set_ColStyle(6, PGRID2Lib.ColStyle.GridStyleProtected);
-		PerfectGrid1.set_ColStyle(7, PGRID2Lib.ColStyle.GridStyleProtected);
-		PerfectGrid1.set_ColExitMode(5, PGRID2Lib.MoveMode.GridMoveNext);
+		PerfectGrid1.set_ColStyle(6, PGRID2Lib.ColStyle.pgcs_Label);
+		PerfectGrid1.set_ColStyle(7, PGRID2Lib.ColStyle.pgcs_Label);
+		PerfectGrid1.set_ColExitMode(5, PGRID2Lib.MoveMode.pgmm_RowRel_ColAbs);
 
 		
 		//Set location of column exiting
@@ -139,7 +139,7 @@ public class Sample02 : Form
 		PerfectGrid1.AddItems(10, 90);
 	}
 
-	private void PerfectGrid1_ChangeValue(object eventSender, Comrade.PerfectGrid._DPGridEvents_ChangeValueEvent eventArgs)
+	private void PerfectGrid1_ChangeValue(object eventSender, AxPGRID2Lib._DPGridEvents_ChangeValueEvent eventArgs)
 	{
 		//Calculate the figures of total column again
 		// in case the data of column 4 or column 5 are moved.

@@ -5,7 +5,7 @@ namespace Sample08 {
 	using System.Windows.Forms;
 
 	public class Sample08 : System.Windows.Forms.Form {
-		public Comrade.PerfectGrid.AxPerfectGrid PerfectGrid1;
+		public AxPGRID2Lib.AxPerfectGrid PerfectGrid1;
 		private System.ComponentModel.Container components = null;
 
 		public Sample08() {
@@ -24,7 +24,7 @@ namespace Sample08 {
 #region Windows Form Designer generated code
 		private void InitializeComponent() {
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(Sample08));
-			this.PerfectGrid1 = new Comrade.PerfectGrid.AxPerfectGrid();
+			this.PerfectGrid1 = new AxPGRID2Lib.AxPerfectGrid();
 			((System.ComponentModel.ISupportInitialize)(this.PerfectGrid1)).BeginInit();
 			this.SuspendLayout();
 			// 
@@ -35,7 +35,7 @@ namespace Sample08 {
 			this.PerfectGrid1.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("PerfectGrid1.OcxState")));
 			this.PerfectGrid1.Size = new System.Drawing.Size(625, 409);
 			this.PerfectGrid1.TabIndex = 1;
-			this.PerfectGrid1.ChangeValue += new Comrade.PerfectGrid._DPGridEvents_ChangeValueEventHandler(this.PerfectGrid1_ChangeValue);
+			this.PerfectGrid1.ChangeValue += new AxPGRID2Lib._DPGridEvents_ChangeValueEventHandler(this.PerfectGrid1_ChangeValue);
 			// 
 			// Sample08
 			// 
@@ -60,15 +60,15 @@ namespace Sample08 {
 
 		private void Sample08_Load(object sender, System.EventArgs e) {
 			PerfectGrid1.AdjustColWidth = false;
-			PerfectGrid1.AlignmentH = PGRID2Lib.AlignmentH.Center;
+			PerfectGrid1.AlignmentH = PGRID2Lib.AlignmentH.pgah_Center;
 			PerfectGrid1.DefHeight = 0;
 			PerfectGrid1.ExitCol = 1;
 			PerfectGrid1.FoldCol = 6;
 			PerfectGrid1.FormatString = "#,##0;[赤]-#,##0;@";
 			PerfectGrid1.OddRowHeight = 20;
 			PerfectGrid1.OddRowMeansLogical = false;
-			PerfectGrid1.WidthSizing = PGRID2Lib.Sizing.FromFontSize;
-			PerfectGrid1.set_ColStyle(12, PGRID2Lib.ColStyle.NumericColumn);
+			PerfectGrid1.WidthSizing = PGRID2Lib.Sizing.pgs_Disable;
+			PerfectGrid1.set_ColStyle(12, PGRID2Lib.ColStyle.pgcs_Label);
 			PerfectGrid1.set_ColWidth(6, 40);
 			PerfectGrid1.set_ColWidth(7, 120);
 			PerfectGrid1.set_ColWidth(8, 80);
@@ -87,14 +87,14 @@ namespace Sample08 {
 			PerfectGrid1.set_ColWidth(3, (short)(PerfectGrid1.get_ColWidth(10) + PerfectGrid1.get_ColWidth(11)));
 			PerfectGrid1.set_ColWidth(4, PerfectGrid1.get_ColWidth(12));
 			PerfectGrid1.set_ColWidth(5, PerfectGrid1.get_ColWidth(13));
-			PerfectGrid1.set_ColAlignmentH(2,PGRID2Lib.AlignmentH.Right);
-			PerfectGrid1.set_ColAlignmentH(3,PGRID2Lib.AlignmentH.Right);
-			PerfectGrid1.set_ColAlignmentH(7,PGRID2Lib.AlignmentH.Left);
-			PerfectGrid1.set_ColAlignmentH(13,PGRID2Lib.AlignmentH.Left);
+			PerfectGrid1.set_ColAlignmentH(2,PGRID2Lib.AlignmentH.pgah_Right);
+			PerfectGrid1.set_ColAlignmentH(3,PGRID2Lib.AlignmentH.pgah_Right);
+			PerfectGrid1.set_ColAlignmentH(7,PGRID2Lib.AlignmentH.pgah_Left);
+			PerfectGrid1.set_ColAlignmentH(13,PGRID2Lib.AlignmentH.pgah_Left);
 			PerfectGrid1.set_ColFormatString(6, "MMDD");
 			PerfectGrid1.set_ColSepStart(6, 2);
-			PerfectGrid1.set_ColSepAlwaysDraw(6, PGRID2Lib.InheritBool.ForceOnIn);
-			PerfectGrid1.set_ColExitMode(13,  PGRID2Lib.MoveMode.ColRow);	//列と行移動に設定
+			PerfectGrid1.set_ColSepAlwaysDraw(6, PGRID2Lib.InheritBool.pgib_True);
+			PerfectGrid1.set_ColExitMode(13,  PGRID2Lib.MoveMode.pgmm_RowRel_ColAbs);	//列と行移動に設定
 			PerfectGrid1.set_ColExitCol(13,3);								//列の位置は常に３列に設定
 			PerfectGrid1.set_ColExitRow(13,1);								//行の位置は常に１行に設定
 			PerfectGrid1.set_RowHeight(-1, 20);
@@ -112,7 +112,7 @@ namespace Sample08 {
 			PerfectGrid1.AddItems(0, 100);
 		}
 
-		private void PerfectGrid1_ChangeValue(object sender, Comrade.PerfectGrid._DPGridEvents_ChangeValueEvent eventArgs) {
+		private void PerfectGrid1_ChangeValue(object sender, AxPGRID2Lib._DPGridEvents_ChangeValueEvent eventArgs) {
 			// Each row's balance is its own incoming (col 8) minus outgoing (col 10), refreshed
 			// only when one of those two cells changes. It does not carry over from earlier rows.
 			// For example, 150 in and 40 out gives 110.

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Comrade.PerfectGrid;
+using AxPGRID2Lib;
 using PGRID2Lib;
 
 namespace Sample07
@@ -46,7 +46,7 @@ namespace Sample07
 		private void InitializeComponent()
 		{
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(Sample07));
-			this.PerfectGrid1 = new Comrade.PerfectGrid.AxPerfectGrid();
+			this.PerfectGrid1 = new AxPGRID2Lib.AxPerfectGrid();
 			((System.ComponentModel.ISupportInitialize)(this.PerfectGrid1)).BeginInit();
 			this.SuspendLayout();
 			// 
@@ -82,7 +82,7 @@ namespace Sample07
 
 		private void Sample07_Load(object sender, System.EventArgs e)
 		{
-			PerfectGrid1.AlignmentH = AlignmentH.AlignmentH_Right;
+			PerfectGrid1.AlignmentH = AlignmentH.pgah_Right;
 			PerfectGrid1.DefWidth = 80;
 			PerfectGrid1.ExitCol = 1;
 			// Excel-style sections for positive;negative;text. Negatives show in red with a
@@ -95,19 +95,19 @@ namespace Sample07
 			// 0x00FFC080 below is R=80, G=C0, B=FF.
 			PerfectGrid1.SepStartColor = ColorTranslator.FromOle(0x00C0C0FF);
 			PerfectGrid1.SepStepColor = ColorTranslator.FromOle(0x00FFC080);
-			PerfectGrid1.SepStartStyle = LineStyle.LineStyle_Thin;
-			PerfectGrid1.SepStepStyle = LineStyle.LineStyle_Thin_Dotted;
-			PerfectGrid1.VertBorder = LineStyle.LineStyle_Thin;
+			PerfectGrid1.SepStartStyle = LineStyle.pgls_Solid;
+			PerfectGrid1.SepStepStyle = LineStyle.pgls_Dot;
+			PerfectGrid1.VertBorder = LineStyle.pgls_Solid;
 			PerfectGrid1.VertBorderWidth = 2;
 
-			PerfectGrid1.set_ColStyle(5, ColStyle.ColStyle_Combo);
+			PerfectGrid1.set_ColStyle(5, ColStyle.pgcs_DropDownCombo);
 			PerfectGrid1.set_ColList(5, "借,貸");
 			PerfectGrid1.set_ColWidth(0, 40);
 			PerfectGrid1.set_ColWidth(1, 150);
 			PerfectGrid1.set_ColWidth(2, 30);
 			PerfectGrid1.set_ColWidth(5, 50);
-			PerfectGrid1.set_ColAlignmentH(1, AlignmentH.AlignmentH_Left);
-			PerfectGrid1.set_ColAlignmentH(5, AlignmentH.AlignmentH_Center);
+			PerfectGrid1.set_ColAlignmentH(1, AlignmentH.pgah_Left);
+			PerfectGrid1.set_ColAlignmentH(5, AlignmentH.pgah_Center);
 			PerfectGrid1.set_ColFormatString(0, "MMDD");
 			PerfectGrid1.set_ColFormatString(2, "0");
 			PerfectGrid1.set_ColSepStartColor(0, ColorTranslator.FromOle(0x00FFC080));
@@ -122,7 +122,7 @@ namespace Sample07
 			PerfectGrid1.set_ColSepStep(5, 0);
 			// Column 6 is the last column. These settings set where the cursor goes on leaving it:
 			// column 0, row setting 1.
-			PerfectGrid1.set_ColExitMode(6, MoveMode.MoveMode_End);
+			PerfectGrid1.set_ColExitMode(6, MoveMode.pgmm_RowRel_ColAbs);
 			PerfectGrid1.set_ColExitCol(6, 0);
 			PerfectGrid1.set_ColExitRow(6, 1);
 			// Row -1 addresses the header row.

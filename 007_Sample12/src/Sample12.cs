@@ -31,7 +31,7 @@ namespace Sample12
   private short rowHeader1 = -2;
   private short rowHeader2 = -1;
 
-  internal Comrade.PerfectGrid.AxPerfectGrid PerfectGrid1;
+  internal AxPGRID2Lib.AxPerfectGrid PerfectGrid1;
 
   private System.ComponentModel.Container components = null;
 
@@ -61,7 +61,7 @@ namespace Sample12
   private void InitializeComponent()
   {
             System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(Sample12));
-            this.PerfectGrid1 = new Comrade.PerfectGrid.AxPerfectGrid();
+            this.PerfectGrid1 = new AxPGRID2Lib.AxPerfectGrid();
             ((System.ComponentModel.ISupportInitialize)(this.PerfectGrid1)).BeginInit();
             this.SuspendLayout();
             // 
@@ -72,7 +72,7 @@ namespace Sample12
             this.PerfectGrid1.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("PerfectGrid1.OcxState")));
             this.PerfectGrid1.Size = new System.Drawing.Size(697, 489);
             this.PerfectGrid1.TabIndex = 5;
-            this.PerfectGrid1.ChangeValue += new Comrade.PerfectGrid._DPGridEvents_ChangeValueEventHandler(this.PerfectGrid1_ChangeValue);
+            this.PerfectGrid1.ChangeValue += new AxPGRID2Lib._DPGridEvents_ChangeValueEventHandler(this.PerfectGrid1_ChangeValue);
             // 
             // Sample12
             // 
@@ -99,15 +99,15 @@ namespace Sample12
 
   private void Sample12_Load(object sender, System.EventArgs e)
   {
-   PerfectGrid1.ScrollBars = PGRID2Lib.ScrollBars.Vertical;
+   PerfectGrid1.ScrollBars = PGRID2Lib.ScrollBars.pgsb_Vertical;
    PerfectGrid1.AllowSelCol = false;
-   PerfectGrid1.AlignmentH = PGRID2Lib.AlignmentH.Right;
-   PerfectGrid1.set_ColAlignmentH(colPrice, PGRID2Lib.AlignmentH.Left);
-   PerfectGrid1.set_CellAlignmentH(rowHeader1, colPrice, PGRID2Lib.AlignmentH.Right);
-   PerfectGrid1.set_CellAlignmentH(rowHeader2, colTax, PGRID2Lib.AlignmentH.Right);
+   PerfectGrid1.AlignmentH = PGRID2Lib.AlignmentH.pgah_Right;
+   PerfectGrid1.set_ColAlignmentH(colPrice, PGRID2Lib.AlignmentH.pgah_Left);
+   PerfectGrid1.set_CellAlignmentH(rowHeader1, colPrice, PGRID2Lib.AlignmentH.pgah_Right);
+   PerfectGrid1.set_CellAlignmentH(rowHeader2, colTax, PGRID2Lib.AlignmentH.pgah_Right);
    // Keeps the disabled tax cells drawn in the normal text colour.
    PerfectGrid1.DisabledColor = PerfectGrid1.ForeColor;
-   PerfectGrid1.FixedBorder = PGRID2Lib.LineStyle.None;
+   PerfectGrid1.FixedBorder = PGRID2Lib.LineStyle.pgls_Solid;
    PerfectGrid1.FixedBorderColor = SystemColors.InactiveCaption;
    PerfectGrid1.FixedBackColor = Color.Yellow;
 
@@ -175,7 +175,7 @@ namespace Sample12
     }
   }
 
-  private void PerfectGrid1_ChangeValue(object sender, Comrade.PerfectGrid._DPGridEvents_ChangeValueEvent e)
+  private void PerfectGrid1_ChangeValue(object sender, AxPGRID2Lib._DPGridEvents_ChangeValueEvent e)
   {
    // 値の改訂を行った場合、消費税Cellも合わせちゃう
    if(e.row + 1 < PerfectGrid1.Items && e.row % 2 == 0 && e.col == colPrice)

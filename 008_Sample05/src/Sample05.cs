@@ -12,7 +12,7 @@ namespace Sample05
 	public class Sample05 : System.Windows.Forms.Form
 	{
 		private System.ComponentModel.Container components = null;
-		public Comrade.PerfectGrid.AxPerfectGrid PerfectGrid1;
+		public AxPGRID2Lib.AxPerfectGrid PerfectGrid1;
 
 		public Sample05()
 		{
@@ -46,7 +46,7 @@ namespace Sample05
 		private void InitializeComponent()
 		{
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(Sample05));
-			this.PerfectGrid1 = new Comrade.PerfectGrid.AxPerfectGrid();
+			this.PerfectGrid1 = new AxPGRID2Lib.AxPerfectGrid();
 			((System.ComponentModel.ISupportInitialize)(this.PerfectGrid1)).BeginInit();
 			this.SuspendLayout();
 			// PerfectGrid1
@@ -55,7 +55,7 @@ namespace Sample05
 			this.PerfectGrid1.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("PerfectGrid1.OcxState")));
 			this.PerfectGrid1.Size = new System.Drawing.Size(633, 409);
 			this.PerfectGrid1.TabIndex = 1;
-			this.PerfectGrid1.ChangeValue += new Comrade.PerfectGrid._DPGridEvents_ChangeValueEventHandler(this.PerfectGrid1_ChangeValue);
+			this.PerfectGrid1.ChangeValue += new AxPGRID2Lib._DPGridEvents_ChangeValueEventHandler(this.PerfectGrid1_ChangeValue);
 			// Sample05
 			this.AutoScaleBaseSize = new System.Drawing.Size(5, 12);
 			this.ClientSize = new System.Drawing.Size(811, 470);
@@ -83,19 +83,19 @@ namespace Sample05
 			// PerfectGrid プロパティ
 			// PerfectGrid Property
 			this.PerfectGrid1.AdjustColWidth = false;
-			this.PerfectGrid1.AlignmentH = AlignmentH.VALUE;
+			this.PerfectGrid1.AlignmentH = AlignmentH.pgah_Auto;
 			this.PerfectGrid1.ExitCol = 1;
 			this.PerfectGrid1.FoldCol = 7;
 			this.PerfectGrid1.FormatString = "#;@";
 			this.PerfectGrid1.OddRowBorderWidth = 0;
 			this.PerfectGrid1.OddRowMeansLogical = false;
 			this.PerfectGrid1.SepAlwaysDraw = true;
-			this.PerfectGrid1.WidthSizing = Sizing.NO;
+			this.PerfectGrid1.WidthSizing = Sizing.pgs_Disable;
 
 			// PerfectGrid Columns
 			this.PerfectGrid1.set_ColBorderWidth(0, 0);
 			this.PerfectGrid1.set_ColWidth(0, 80);
-			this.PerfectGrid1.set_ColAlignmentH(0, (AlignmentH)AlignmentH.ENTER);
+			this.PerfectGrid1.set_ColAlignmentH(0, (AlignmentH)AlignmentH.pgah_Left);
 
 			this.PerfectGrid1.set_ColBorderWidth(1, 0);
 			this.PerfectGrid1.set_ColWidth(1, 50);
@@ -103,7 +103,7 @@ namespace Sample05
 
 			this.PerfectGrid1.set_ColBorderWidth(2, 0);
 			this.PerfectGrid1.set_ColWidth(2, 200);
-			this.PerfectGrid1.set_ColAlignmentH(2, (AlignmentH)AlignmentH.ENTER);
+			this.PerfectGrid1.set_ColAlignmentH(2, (AlignmentH)AlignmentH.pgah_Left);
 			
 			this.PerfectGrid1.set_ColWidth(3, 50);
 			this.PerfectGrid1.set_ColFormatString(3, "mm.dd");
@@ -113,8 +113,8 @@ namespace Sample05
 			this.PerfectGrid1.set_ColSepStep(4, 3);
 			this.PerfectGrid1.set_ColSepStartColor(4, ColorTranslator.FromOle(0xC0C0FF));
 			this.PerfectGrid1.set_ColSepStepColor(4, ColorTranslator.FromOle(0xFFC0C0));
-			this.PerfectGrid1.set_ColSepStartStyle(4, LineStyle.THIN_LINE);
-			this.PerfectGrid1.set_ColSepStepStyle(4, LineStyle.DOT_LINE);
+			this.PerfectGrid1.set_ColSepStartStyle(4, LineStyle.pgls_Solid);
+			this.PerfectGrid1.set_ColSepStepStyle(4, LineStyle.pgls_Dot);
 			this.PerfectGrid1.set_ColMagValue(4, 100);
 				
 			this.PerfectGrid1.set_ColWidth(5, 80);
@@ -122,15 +122,15 @@ namespace Sample05
 			this.PerfectGrid1.set_ColSepStep(5, 3);
 			this.PerfectGrid1.set_ColSepStartColor(5, ColorTranslator.FromOle(0xC0C0FF));
 			this.PerfectGrid1.set_ColSepStepColor(5, ColorTranslator.FromOle(0xFFC0C0));
-			this.PerfectGrid1.set_ColSepStartStyle(5, LineStyle.THIN_LINE);
-			this.PerfectGrid1.set_ColSepStepStyle(5, LineStyle.DOT_LINE);
+			this.PerfectGrid1.set_ColSepStartStyle(5, LineStyle.pgls_Solid);
+			this.PerfectGrid1.set_ColSepStepStyle(5, LineStyle.pgls_Dot);
 			this.PerfectGrid1.set_ColMagValue(5, 100);
 				
-			this.PerfectGrid1.set_ColStyle(6, ColStyle.NUMERIC);
+			this.PerfectGrid1.set_ColStyle(6, ColStyle.pgcs_Label);
 			this.PerfectGrid1.set_ColWidth(6, 90);
 			this.PerfectGrid1.set_ColSepStep(6, 3);
 			this.PerfectGrid1.set_ColSepStepColor(6, ColorTranslator.FromOle(0xFFC0C0));
-			this.PerfectGrid1.set_ColSepStepStyle(6, LineStyle.DOT_LINE);
+			this.PerfectGrid1.set_ColSepStepStyle(6, LineStyle.pgls_Dot);
 
 			// Width is read back as the sum of columns 0 to 3 (80 + 50 + 200 + 50 = 380), so it
 			// follows any change to those widths.
@@ -138,9 +138,9 @@ namespace Sample05
 				this.PerfectGrid1.get_ColWidth(1) +
 				this.PerfectGrid1.get_ColWidth(2) +
 				this.PerfectGrid1.get_ColWidth(3)));
-			this.PerfectGrid1.set_ColAlignmentH(7, (AlignmentH)AlignmentH.ENTER);
+			this.PerfectGrid1.set_ColAlignmentH(7, (AlignmentH)AlignmentH.pgah_Left);
 				
-			this.PerfectGrid1.set_ColStyle(8, ColStyle.NUMERIC);
+			this.PerfectGrid1.set_ColStyle(8, ColStyle.pgcs_Label);
 			// Columns 8 to 10 copy their settings from columns 4 to 6, so those must be configured
 			// first.
 			this.PerfectGrid1.set_ColWidth(8, this.PerfectGrid1.get_ColWidth(4));
@@ -160,7 +160,7 @@ namespace Sample05
 			this.PerfectGrid1.set_ColSepStepStyle(9, this.PerfectGrid1.get_ColSepStepStyle(5));
 			this.PerfectGrid1.set_ColMagValue(9, this.PerfectGrid1.get_ColMagValue(5));
 				
-			this.PerfectGrid1.set_ColStyle(10, ColStyle.NUMERIC);
+			this.PerfectGrid1.set_ColStyle(10, ColStyle.pgcs_Label);
 			this.PerfectGrid1.set_ColWidth(10, this.PerfectGrid1.get_ColWidth(6));
 			this.PerfectGrid1.set_ColSepStart(10, this.PerfectGrid1.get_ColSepStart(6));
 			this.PerfectGrid1.set_ColSepStep(10, this.PerfectGrid1.get_ColSepStep(6));
@@ -170,7 +170,7 @@ namespace Sample05
 			this.PerfectGrid1.set_ColSepStepStyle(10, this.PerfectGrid1.get_ColSepStepStyle(6));
 			this.PerfectGrid1.set_ColMagValue(10, this.PerfectGrid1.get_ColMagValue(6));
 
-			this.PerfectGrid1.set_ColExitMode(9, (MoveMode)MoveMode.ROW);
+			this.PerfectGrid1.set_ColExitMode(9, (MoveMode)MoveMode.pgmm_RowRel_ColAbs);
 			this.PerfectGrid1.set_ColExitCol(9, 0);
 			this.PerfectGrid1.set_ColExitRow(9, 1);
 
@@ -214,7 +214,7 @@ namespace Sample05
 		/// the chain from quantity or price to amount, tax and totals relies on those writes coming
 		/// back here as ChangeValue.
 		/// </summary>
-		private void PerfectGrid1_ChangeValue(object sender, Comrade.PerfectGrid._DPGridEvents_ChangeValueEvent eventArgs) 
+		private void PerfectGrid1_ChangeValue(object sender, AxPGRID2Lib._DPGridEvents_ChangeValueEvent eventArgs) 
 		{
 			short i;
 			double ld;

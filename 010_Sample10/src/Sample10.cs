@@ -7,7 +7,7 @@ namespace Sample10
 {
 	public class Sample10 : System.Windows.Forms.Form
 	{
-		public Comrade.PerfectGrid.AxPerfectGrid PerfectGrid1;
+		public AxPGRID2Lib.AxPerfectGrid PerfectGrid1;
 
 		/// <summary>
 		/// Required designer variable.
@@ -45,7 +45,7 @@ namespace Sample10
 		private void InitializeComponent()
 		{
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(Sample10));
-			this.PerfectGrid1 = new Comrade.PerfectGrid.AxPerfectGrid();
+			this.PerfectGrid1 = new AxPGRID2Lib.AxPerfectGrid();
 			((System.ComponentModel.ISupportInitialize)(this.PerfectGrid1)).BeginInit();
 			this.SuspendLayout();
 			// 
@@ -56,7 +56,7 @@ namespace Sample10
 			this.PerfectGrid1.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("PerfectGrid1.OcxState")));
 			this.PerfectGrid1.Size = new System.Drawing.Size(681, 401);
 			this.PerfectGrid1.TabIndex = 1;
-			this.PerfectGrid1.CellLostFocus += new Comrade.PerfectGrid._DPGridEvents_CellLostFocusEventHandler(this.PerfectGrid1_CellLostFocus);
+			this.PerfectGrid1.CellLostFocus += new AxPGRID2Lib._DPGridEvents_CellLostFocusEventHandler(this.PerfectGrid1_CellLostFocus);
 			// 
 			// Sample10
 			// 
@@ -83,7 +83,7 @@ namespace Sample10
 
 		private void Sample10_Load(object sender, System.EventArgs e)
 		{
-			PerfectGrid1.AlignmentH = PGRID2Lib.AlignmentH.ahJustified;
+			PerfectGrid1.AlignmentH = PGRID2Lib.AlignmentH.pgah_Auto;
 			PerfectGrid1.DefWidth = 80;
 
 			PerfectGrid1.ExitCol = 1;
@@ -96,9 +96,9 @@ namespace Sample10
 			// (light red), and 0xFFC0C0 is light blue.
 			PerfectGrid1.SepStartColor = ColorTranslator.FromOle(0xC0C0FF);
 			PerfectGrid1.SepStepColor = ColorTranslator.FromOle(0xFFC0C0);
-			PerfectGrid1.SepStartStyle = PGRID2Lib.LineStyle.lsSingle;
-			PerfectGrid1.SepStepStyle = PGRID2Lib.LineStyle.lsDash2Dot;
-			PerfectGrid1.VertBorder = PGRID2Lib.LineStyle.lsSingle;
+			PerfectGrid1.SepStartStyle = PGRID2Lib.LineStyle.pgls_Solid;
+			PerfectGrid1.SepStepStyle = PGRID2Lib.LineStyle.pgls_DashDotDot;
+			PerfectGrid1.VertBorder = PGRID2Lib.LineStyle.pgls_Solid;
 			PerfectGrid1.VertBorderWidth = 2;
 
 			// Columns 0 and 2 hold the date and description text, so they are wider than DefWidth
@@ -106,8 +106,8 @@ namespace Sample10
 			PerfectGrid1.set_ColWidth(0, 140);
 			PerfectGrid1.set_ColWidth(2, 200);
 			
-			PerfectGrid1.set_ColAlignmentH(1, PGRID2Lib.AlignmentH.ahLeft);
-			PerfectGrid1.set_ColAlignmentH(2, PGRID2Lib.AlignmentH.ahLeft);
+			PerfectGrid1.set_ColAlignmentH(1, PGRID2Lib.AlignmentH.pgah_Left);
+			PerfectGrid1.set_ColAlignmentH(2, PGRID2Lib.AlignmentH.pgah_Left);
 			// Replaces the grid-wide numeric FormatString for the date column.
 			PerfectGrid1.set_ColFormatString(0, @"Ｅ年Ｍ月Ｄ日(aaa)");
 
@@ -122,7 +122,7 @@ namespace Sample10
 			PerfectGrid1.set_ColSepStep(1, 0);
 			PerfectGrid1.set_ColSepStep(2, 0);
 			//* 改行が左端に飛ぶようにしておく
-			PerfectGrid1.set_ColExitMode(5, PGRID2Lib.MoveMode.exNextCellHead);
+			PerfectGrid1.set_ColExitMode(5, PGRID2Lib.MoveMode.pgmm_RowRel_ColAbs);
 			PerfectGrid1.set_ColExitCol(5, 0);
 			PerfectGrid1.set_ColExitRow(5, 1);
 
@@ -137,7 +137,7 @@ namespace Sample10
 			PerfectGrid1.AddItems(0,100);
 		}
 
-		private void PerfectGrid1_CellLostFocus(object sender, Comrade.PerfectGrid._DPGridEvents_CellLostFocusEvent eventArgs)
+		private void PerfectGrid1_CellLostFocus(object sender, AxPGRID2Lib._DPGridEvents_CellLostFocusEvent eventArgs)
 		{
 			// Copies the editor's text into the cell as focus leaves it, so the edited value is
 			// kept.

@@ -10,7 +10,7 @@ namespace Sample06
 	/// </summary>
 	public class Sample06 : System.Windows.Forms.Form
 	{
-		public Comrade.PerfectGrid.AxPerfectGrid PerfectGrid1;
+		public AxPGRID2Lib.AxPerfectGrid PerfectGrid1;
 
 		// 必要なデザイナ変数です。
 		private System.ComponentModel.Container components = null;
@@ -46,7 +46,7 @@ namespace Sample06
 		private void InitializeComponent()
 		{
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(Sample06));
-			this.PerfectGrid1 = new Comrade.PerfectGrid.AxPerfectGrid();
+			this.PerfectGrid1 = new AxPGRID2Lib.AxPerfectGrid();
 			((System.ComponentModel.ISupportInitialize)(this.PerfectGrid1)).BeginInit();
 			this.SuspendLayout();
 			// 
@@ -84,7 +84,7 @@ namespace Sample06
 		private void Sample06_Load(object sender, System.EventArgs e)
 		{
 			// パーフェクトグリッドのプロパティ設定
-			PerfectGrid1.AlignmentH = PGRID2Lib.AlignmentH.Right;
+			PerfectGrid1.AlignmentH = PGRID2Lib.AlignmentH.pgah_Right;
 			PerfectGrid1.DefWidth = 80;
 			PerfectGrid1.ExitCol = 1;
 			// Sections are positive, negative, text. Negatives show red with a trailing △, and the
@@ -96,16 +96,16 @@ namespace Sample06
 			// OLE colors are BGR-ordered integers, not ARGB.
 			PerfectGrid1.SepStartColor = ColorTranslator.FromOle( 12632319 );
 			PerfectGrid1.SepStepColor = ColorTranslator.FromOle( 16761024 );
-			PerfectGrid1.SepStartStyle = PGRID2Lib.LineStyle.Solid;
-			PerfectGrid1.SepStepStyle = PGRID2Lib.LineStyle.ThickSolid;
-			PerfectGrid1.VertBorder = PGRID2Lib.LineStyle.Solid;
+			PerfectGrid1.SepStartStyle = PGRID2Lib.LineStyle.pgls_Solid;
+			PerfectGrid1.SepStepStyle = PGRID2Lib.LineStyle.pgls_Double;
+			PerfectGrid1.VertBorder = PGRID2Lib.LineStyle.pgls_Solid;
 			PerfectGrid1.VertBorderWidth = 2;
 
 			// 列プロパティの設定
 			PerfectGrid1.set_ColWidth( -1, 20 );
 			PerfectGrid1.set_ColWidth( 0, 40 );
 			PerfectGrid1.set_ColWidth(1, 200);
-			PerfectGrid1.set_ColAlignmentH(1, PGRID2Lib.AlignmentH.general);
+			PerfectGrid1.set_ColAlignmentH(1, PGRID2Lib.AlignmentH.pgah_Auto);
 			PerfectGrid1.set_ColFormatString(0, "MMDD");
 			PerfectGrid1.set_ColSepStartColor( 0, ColorTranslator.FromOle( 16761024 ) );
 			PerfectGrid1.set_ColSepStartColor( 1, ColorTranslator.FromOle( 16761024 ) );
@@ -114,7 +114,7 @@ namespace Sample06
 			PerfectGrid1.set_ColSepStep( 1, 0 );
 			// Enter in the balance column jumps to column 0 instead of moving right, using row
 			// setting 1.
-			PerfectGrid1.set_ColExitMode(4, PGRID2Lib.MoveMode.NextCol);
+			PerfectGrid1.set_ColExitMode(4, PGRID2Lib.MoveMode.pgmm_RowRel_ColAbs);
 			PerfectGrid1.set_ColExitCol(4, 0);
 			PerfectGrid1.set_ColExitRow(4, 1);
 

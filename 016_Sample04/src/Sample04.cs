@@ -36,14 +36,14 @@ public class Sample04: System.Windows.Forms.Form
 	
 	//Required by the Windows Form Designer
 	private System.ComponentModel.Container components = null;
-	public Comrade.PerfectGrid.AxPerfectGrid PerfectGrid1;
+	public AxPGRID2Lib.AxPerfectGrid PerfectGrid1;
 	//NOTE: The following procedure is required by the Windows Form Designer
 	//It can be modified using the Windows Form Designer.  
 	//Do not modify it using the code editor.
 	private void InitializeComponent()
 	{
         ResourceManager resources = new System.Resources.ResourceManager(typeof(Sample04));
-        this.PerfectGrid1 = new Comrade.PerfectGrid.AxPerfectGrid();
+        this.PerfectGrid1 = new AxPGRID2Lib.AxPerfectGrid();
         ((System.ComponentModel.ISupportInitialize)this.PerfectGrid1).BeginInit();
         this.SuspendLayout();
         // 
@@ -51,12 +51,12 @@ public class Sample04: System.Windows.Forms.Form
         // 
         this.PerfectGrid1.Location = new System.Drawing.Point(24, 24);
         this.PerfectGrid1.Name = "PerfectGrid1";
-        ((System.Windows.Forms.AxHost)(this.PerfectGrid1)).OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("PerfectGrid1.OcxState")));
+        ((AxPGRID2Lib.AxHost)(this.PerfectGrid1)).OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("PerfectGrid1.OcxState")));
         this.PerfectGrid1.Size = new System.Drawing.Size(665, 409);
         this.PerfectGrid1.TabIndex = 1;
 
-        this.PerfectGrid1.ChangeValue += new Comrade.PerfectGrid._DPGridEvents_ChangeValueEventHandler(this.PerfectGrid1_ChangeValue);
-        this.PerfectGrid1.CellGotFocus += new Comrade.PerfectGrid._DPGridEvents_CellGotFocusEventHandler(this.PerfectGrid1_CellGotFocus);
+        this.PerfectGrid1.ChangeValue += new AxPGRID2Lib._DPGridEvents_ChangeValueEventHandler(this.PerfectGrid1_ChangeValue);
+        this.PerfectGrid1.CellGotFocus += new AxPGRID2Lib._DPGridEvents_CellGotFocusEventHandler(this.PerfectGrid1_CellGotFocus);
         // 
         // Sample04
         // 
@@ -80,7 +80,7 @@ public class Sample04: System.Windows.Forms.Form
     private void Sample04_Load(System.Object sender, System.EventArgs e)
     {
 
-        PerfectGrid1.AlignmentH = PGRID2Lib.AlignmentH.PGH_Right;
+        PerfectGrid1.AlignmentH = PGRID2Lib.AlignmentH.pgah_Right;
         PerfectGrid1.BorderColor = ColorTranslator.FromOle(8421504);
         PerfectGrid1.DefWidth = 80;
         PerfectGrid1.ExitCol = 1;
@@ -90,23 +90,23 @@ public class Sample04: System.Windows.Forms.Form
         PerfectGrid1.SepStep = 3;
         PerfectGrid1.SepStartColor = ColorTranslator.FromOle(12632319);
         PerfectGrid1.SepStepColor = ColorTranslator.FromOle(16761024);
-        PerfectGrid1.SepStartStyle = PGRID2Lib.LineStyle.PGL_Dot;
-        PerfectGrid1.SepStepStyle = PGRID2Lib.LineStyle.PGL_Dash;
+        PerfectGrid1.SepStartStyle = PGRID2Lib.LineStyle.pgls_Dot;
+        PerfectGrid1.SepStepStyle = PGRID2Lib.LineStyle.pgls_Dash;
         // Columns 5 and 11 hold totals that ChangeValue writes.
-        PerfectGrid1.set_ColStyle(5, PGRID2Lib.ColStyle.PGC_DEC);
-        PerfectGrid1.set_ColStyle(11, PGRID2Lib.ColStyle.PGC_DEC);
+        PerfectGrid1.set_ColStyle(5, PGRID2Lib.ColStyle.pgcs_Label);
+        PerfectGrid1.set_ColStyle(11, PGRID2Lib.ColStyle.pgcs_Label);
         PerfectGrid1.set_ColWidth(0, 120);
-        PerfectGrid1.set_ColAlignmentH(0, PGRID2Lib.AlignmentH.PGH_Left);
+        PerfectGrid1.set_ColAlignmentH(0, PGRID2Lib.AlignmentH.pgah_Left);
         // Separators are cleared for the name column.
         PerfectGrid1.set_ColSepStart(0, 0);
         PerfectGrid1.set_ColSepStep(0, 0);
-        PerfectGrid1.set_ColBorder(5, PGRID2Lib.LineStyle.PGL_Dot);
+        PerfectGrid1.set_ColBorder(5, PGRID2Lib.LineStyle.pgls_Dot);
         PerfectGrid1.set_ColBorderWidth(5, 2);
         PerfectGrid1.set_ColBorderColor(32701, ColorTranslator.FromOle(0));
         PerfectGrid1.set_ColBorderWidth(32701, 2);
         // Leaving column 10 uses its own exit column and row settings rather than the grid-wide
         // ExitCol.
-        PerfectGrid1.set_ColExitMode(10, PGRID2Lib.MoveMode.PGM_Both);
+        PerfectGrid1.set_ColExitMode(10, PGRID2Lib.MoveMode.pgmm_RowRel_ColAbs);
         PerfectGrid1.set_ColExitCol(10, 3);
         PerfectGrid1.set_ColExitRow(10, 1);
         // Row -1 takes the captions. Columns 4 and 10 get none.
@@ -127,7 +127,7 @@ public class Sample04: System.Windows.Forms.Form
 
         PerfectGrid1.AddItems(0, 100);
     }
-    private void PerfectGrid1_CellGotFocus(System.Object eventSender, Comrade.PerfectGrid._DPGridEvents_CellGotFocusEvent eventArgs)
+    private void PerfectGrid1_CellGotFocus(System.Object eventSender, AxPGRID2Lib._DPGridEvents_CellGotFocusEvent eventArgs)
     {
 
         // Showing column 11 while column 10 has focus keeps the deduction total on screen.
@@ -136,7 +136,7 @@ public class Sample04: System.Windows.Forms.Form
             PerfectGrid1.VisibleCol(11);
         }
     }
-    private void PerfectGrid1_ChangeValue(System.Object eventSender, Comrade.PerfectGrid._DPGridEvents_ChangeValueEvent eventArgs)
+    private void PerfectGrid1_ChangeValue(System.Object eventSender, AxPGRID2Lib._DPGridEvents_ChangeValueEvent eventArgs)
     {
         short i = 0;
         double h = 0;

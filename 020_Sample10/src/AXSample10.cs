@@ -13,7 +13,7 @@ namespace Sample10
 	{
 		[ComVisibleAttribute(false)]
 		[CLSCompliantAttribute(false)]
-		public class j : a
+		public class j : TFormInfo
 		{
 			public new static j r;
 			
@@ -47,6 +47,7 @@ namespace Sample10
 			this.PerfectGrid1.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("PerfectGrid1.OcxState")));
 			this.PerfectGrid1.Size = new System.Drawing.Size(681, 401);
 			this.PerfectGrid1.TabIndex = 0;
+			this.PerfectGrid1.CellLostFocus += new AxPGRID2Lib._DPGridEvents_CellLostFocusEventHandler(this.PerfectGrid1_CellLostFocus);
 			// 
 			// TWinForm3
 			// 
@@ -66,7 +67,7 @@ namespace Sample10
             // ---------------------
 
             // 表示関連
-            PerfectGrid1.AlignmentH = PGRID2Lib.AlignmentH.pgHCenter;
+            PerfectGrid1.AlignmentH = PGRID2Lib.AlignmentH.pgah_Center;
             // Columns without their own width use 80, so the grid totals 140 + 80 + 200 + 80 × 3 =
             // 660 pixels, inside the control's width of 681.
             PerfectGrid1.DefWidth = (short)80;
@@ -77,13 +78,13 @@ namespace Sample10
             PerfectGrid1.SepAlwaysDraw = true;
             PerfectGrid1.SepStart = (short)2;
             PerfectGrid1.SepStartColor = System.Drawing.Color.FromArgb(255, 192, 192);
-            PerfectGrid1.SepStartStyle = PGRID2Lib.LineStyle.pgSolid;
+            PerfectGrid1.SepStartStyle = PGRID2Lib.LineStyle.pgls_Solid;
             PerfectGrid1.SepStep = (short)3;
             PerfectGrid1.SepStepColor = System.Drawing.Color.FromArgb(192, 192, 255);
-            PerfectGrid1.SepStepStyle = PGRID2Lib.LineStyle.pgDot;
+            PerfectGrid1.SepStepStyle = PGRID2Lib.LineStyle.pgls_Dot;
 
             // 罫線
-            PerfectGrid1.VertBorder = PGRID2Lib.LineStyle.pgSolid;
+            PerfectGrid1.VertBorder = PGRID2Lib.LineStyle.pgls_Solid;
             PerfectGrid1.VertBorderWidth = (short)2;
 
             // 列幅
@@ -95,9 +96,9 @@ namespace Sample10
 
 
             // 寄せ
-            PerfectGrid1.set_ColAlignmentH(1, PGRID2Lib.AlignmentH.pgHLeft);
+            PerfectGrid1.set_ColAlignmentH(1, PGRID2Lib.AlignmentH.pgah_Left);
             // 列1 (科目 列)
-            PerfectGrid1.set_ColAlignmentH(2, PGRID2Lib.AlignmentH.pgHLeft);
+            PerfectGrid1.set_ColAlignmentH(2, PGRID2Lib.AlignmentH.pgah_Left);
             // 列2 (摘要 列)
 
 
@@ -123,7 +124,7 @@ namespace Sample10
 
             // EnterKey に対する動作
             PerfectGrid1.set_ColExitCol(5, (short)0);
-            PerfectGrid1.set_ColExitMode(5, PGRID2Lib.MoveMode.pgMoveDown);
+            PerfectGrid1.set_ColExitMode(5, PGRID2Lib.MoveMode.pgmm_RowRel_ColAbs);
             // This overrides the grid-wide ExitCol of 1, so Enter in the last column goes down one
             // row and back to column 0.
             PerfectGrid1.set_ColExitRow(5, (short)1);
@@ -209,6 +210,15 @@ namespace Project10
 		/// </summary>
 		[STAThreadAttribute()]
 		public static void Project10() { Application.Run(new Sample10.TWinForm3()); }
+
+		/// <summary>
+		/// The ActiveX grid needs the single-threaded apartment this entry point sets.
+		/// </summary>
+		[STAThread]
+		private static void Main()
+		{
+			Project10();
+		}
 		
 		static Unit()
 		{

@@ -1,5 +1,5 @@
 using System;
-using Comrade.PerfectGrid;
+using AxPGRID2Lib;
 
 namespace Sample11
 {
@@ -20,7 +20,7 @@ namespace Sample11
 		public System.Windows.Forms.PictureBox Dec;
 
 		public System.Windows.Forms.PictureBox Inc;
-		private Comrade.PerfectGrid.AxPerfectGrid PerfectGrid1;
+		private AxPGRID2Lib.AxPerfectGrid PerfectGrid1;
 
 		const short rowHeader = -1;
 		const short rowFooter = 32701;
@@ -93,7 +93,7 @@ namespace Sample11
 			this.Flat = new System.Windows.Forms.PictureBox();
 			this.Dec = new System.Windows.Forms.PictureBox();
 			this.Inc = new System.Windows.Forms.PictureBox();
-			this.PerfectGrid1 = new Comrade.PerfectGrid.AxPerfectGrid();
+			this.PerfectGrid1 = new AxPGRID2Lib.AxPerfectGrid();
 			((System.ComponentModel.ISupportInitialize)(this.PerfectGrid1)).BeginInit();
 			this.SuspendLayout();
 			// 
@@ -150,7 +150,7 @@ namespace Sample11
 			this.PerfectGrid1.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("PerfectGrid1.OcxState")));
 			this.PerfectGrid1.Size = new System.Drawing.Size(385, 602);
 			this.PerfectGrid1.TabIndex = 9;
-			this.PerfectGrid1.ChangeValue += new Comrade.PerfectGrid._DPGridEvents_ChangeValueEventHandler(this.PerfectGrid1_ChangeValue);
+			this.PerfectGrid1.ChangeValue += new AxPGRID2Lib._DPGridEvents_ChangeValueEventHandler(this.PerfectGrid1_ChangeValue);
 			// 
 			// Sample11
 			// 
@@ -184,13 +184,13 @@ namespace Sample11
 			// to row i * 2.
 			Status = new System.Windows.Forms.PictureBox[14] {Inc, Inc, Flat, Dec, Flat, Inc, Inc, Dec, Flat, Flat, Flat, Inc, Dec, Inc};
 
-			PerfectGrid1.ScrollBars = PGRID2Lib.ScrollBars.SbNone;		
-			PerfectGrid1.WidthSizing = PGRID2Lib.Sizing.Auto;			
+			PerfectGrid1.ScrollBars = PGRID2Lib.ScrollBars.pgsb_None;		
+			PerfectGrid1.WidthSizing = PGRID2Lib.Sizing.pgs_All;			
 			PerfectGrid1.AllowSelCol = false;							
 
-			PerfectGrid1.MergedCellAccessMode = PGRID2Lib.MergedCellAccessMode.MaSuper;
+			PerfectGrid1.MergedCellAccessMode = PGRID2Lib.MergedCellAccessMode.pgmcam_Merge;
 
-			PerfectGrid1.FixedBorder = PGRID2Lib.LineStyle.NoLine;		
+			PerfectGrid1.FixedBorder = PGRID2Lib.LineStyle.pgls_Solid;		
 			PerfectGrid1.FixedBorderColor = System.Drawing.SystemColors.InactiveCaption;		 
 			PerfectGrid1.FixedBackColor = System.Drawing.Color.Yellow;			
 
@@ -198,7 +198,7 @@ namespace Sample11
 			
 			PerfectGrid1.set_CellColSpan(rowFooter, 0, 3);		   
 			PerfectGrid1.set_CellText(rowFooter, 0, "合　計");
-			PerfectGrid1.set_CellAlignmentH(rowFooter, 1, PGRID2Lib.AlignmentH.ACenter);
+			PerfectGrid1.set_CellAlignmentH(rowFooter, 1, PGRID2Lib.AlignmentH.pgah_Center);
 
 			PerfectGrid1.set_CellText(rowHeader, 0, "地区");
 			PerfectGrid1.set_CellText(rowHeader, 1, "期");
@@ -208,12 +208,12 @@ namespace Sample11
 			PerfectGrid1.set_CellText(rowHeader, 5, "総額");
 			PerfectGrid1.set_CellText(rowHeader, 6, "昨年比");
 
-			PerfectGrid1.set_ColStyle(colArea, PGRID2Lib.ColStyle.ColNormal);
-			PerfectGrid1.set_ColStyle(colTerm, PGRID2Lib.ColStyle.ColNormal);
-			PerfectGrid1.set_ColStyle(colItem, PGRID2Lib.ColStyle.ColNormal);
-			PerfectGrid1.set_ColStyle(colSubTotal, PGRID2Lib.ColStyle.ColNormal);
-			PerfectGrid1.set_ColStyle(colTotal, PGRID2Lib.ColStyle.ColNormal);
-			PerfectGrid1.set_ColStyle(colStatus, PGRID2Lib.ColStyle.ColPicture);
+			PerfectGrid1.set_ColStyle(colArea, PGRID2Lib.ColStyle.pgcs_Label);
+			PerfectGrid1.set_ColStyle(colTerm, PGRID2Lib.ColStyle.pgcs_Label);
+			PerfectGrid1.set_ColStyle(colItem, PGRID2Lib.ColStyle.pgcs_Label);
+			PerfectGrid1.set_ColStyle(colSubTotal, PGRID2Lib.ColStyle.pgcs_Label);
+			PerfectGrid1.set_ColStyle(colTotal, PGRID2Lib.ColStyle.pgcs_Label);
+			PerfectGrid1.set_ColStyle(colStatus, PGRID2Lib.ColStyle.pgcs_Picture);
 			PerfectGrid1.set_ColWidth(colStatus, (short)(PerfectGrid1.DefHeight * 2));
 
 			PerfectGrid1.set_ColFont(colArea, new System.Drawing.Font(PerfectGrid1.Font.Name, 12));
@@ -278,7 +278,7 @@ namespace Sample11
 			PerfectGrid1.Width = (wTotal + 2);			
 		}
 		
-		private void PerfectGrid1_ChangeValue(object sender, Comrade.PerfectGrid._DPGridEvents_ChangeValueEvent e)
+		private void PerfectGrid1_ChangeValue(object sender, AxPGRID2Lib._DPGridEvents_ChangeValueEvent e)
 		{
 			switch ( e.col ) {
 				case colVolume:

@@ -7,7 +7,7 @@ namespace Sample03
 {
 	public class Sample03 : System.Windows.Forms.Form
 	{
-		public Comrade.PerfectGrid.AxPerfectGrid PerfectGrid1;
+		public AxPGRID2Lib.AxPerfectGrid PerfectGrid1;
 		private System.ComponentModel.Container components = null;
 
 		public Sample03()
@@ -29,7 +29,7 @@ namespace Sample03
 		private void InitializeComponent()
 		{
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(Sample03));
-			this.PerfectGrid1 = new Comrade.PerfectGrid.AxPerfectGrid();
+			this.PerfectGrid1 = new AxPGRID2Lib.AxPerfectGrid();
 			((System.ComponentModel.ISupportInitialize)(this.PerfectGrid1)).BeginInit();
 			this.SuspendLayout();
 			// 
@@ -67,13 +67,13 @@ namespace Sample03
 
 		private void Sample03_Load(object sender, System.EventArgs e)
 		{
-			this.PerfectGrid1.AlignmentH = PGRID2Lib.AlignmentH.HORIZONTAL_ALIGNMENT_LEFT;
+			this.PerfectGrid1.AlignmentH = PGRID2Lib.AlignmentH.pgah_Left;
 			this.PerfectGrid1.ExitCol = 1;
 			this.PerfectGrid1.FormatString = "#;@";
 			// OLE colour values are in BGR order, not RGB.
 			this.PerfectGrid1.OddRowBackColor = System.Drawing.ColorTranslator.FromOle(12648384);
 
-			this.PerfectGrid1.set_ColStyle(1, PGRID2Lib.ColStyle.COL_STYLE_DROPDOWNLIST);
+			this.PerfectGrid1.set_ColStyle(1, PGRID2Lib.ColStyle.pgcs_DropDownList);
 			this.PerfectGrid1.set_ColWidth(0,  60);
 			this.PerfectGrid1.set_ColWidth(1,  30);
 			this.PerfectGrid1.set_ColWidth(2, 180);
@@ -84,18 +84,18 @@ namespace Sample03
 			this.PerfectGrid1.set_ColWidth(7, 150);
 
 			this.PerfectGrid1.set_ColFormatString(3, "EEMMDD");
-			this.PerfectGrid1.set_ColAlignmentH(1, PGRID2Lib.AlignmentH.HORIZONTAL_ALIGNMENT_CENTER);
-			this.PerfectGrid1.set_ColAlignmentH(3, PGRID2Lib.AlignmentH.HORIZONTAL_ALIGNMENT_RIGHT);
-			this.PerfectGrid1.set_ColAlignmentH(4, PGRID2Lib.AlignmentH.HORIZONTAL_ALIGNMENT_RIGHT);
-			this.PerfectGrid1.set_ColAlignmentH(5, PGRID2Lib.AlignmentH.HORIZONTAL_ALIGNMENT_RIGHT);
-			this.PerfectGrid1.set_ColAlignmentH(6, PGRID2Lib.AlignmentH.HORIZONTAL_ALIGNMENT_RIGHT);
+			this.PerfectGrid1.set_ColAlignmentH(1, PGRID2Lib.AlignmentH.pgah_Center);
+			this.PerfectGrid1.set_ColAlignmentH(3, PGRID2Lib.AlignmentH.pgah_Right);
+			this.PerfectGrid1.set_ColAlignmentH(4, PGRID2Lib.AlignmentH.pgah_Right);
+			this.PerfectGrid1.set_ColAlignmentH(5, PGRID2Lib.AlignmentH.pgah_Right);
+			this.PerfectGrid1.set_ColAlignmentH(6, PGRID2Lib.AlignmentH.pgah_Right);
 
 			this.PerfectGrid1.set_ColSepStep(3, 2);
 			this.PerfectGrid1.set_ColSepStep(6, 3);
 
 			// Column 7 is the last column; its exit settings send the cursor back to column 0 with
 			// a row value of 1.
-			this.PerfectGrid1.set_ColExitMode(7, PGRID2Lib.MoveMode.MOVE_MODE_CURSOR);
+			this.PerfectGrid1.set_ColExitMode(7, PGRID2Lib.MoveMode.pgmm_RowRel_ColAbs);
 			this.PerfectGrid1.set_ColExitCol(7, 0);
 			this.PerfectGrid1.set_ColExitRow(7, 1);
 			this.PerfectGrid1.set_CellText(-1, 0, "リース No.");
@@ -110,7 +110,7 @@ namespace Sample03
 			// Fields are comma-separated and fill columns 0 to 7 in order; the empty second field
 			// leaves the drop-down column blank.
 			this.PerfectGrid1.TextAtAddItem = "1200A0501,,品川　５４す１５７８,2.5.1,36,28,88580,サクラ";
-			this.PerfectGrid1.AddItems(10, 10);
+			this.PerfectGrid1.AddItems(0, 10);
 			
 			// Cleared before the next AddItems call so the rows it adds start empty instead of
 			// repeating the sample line.

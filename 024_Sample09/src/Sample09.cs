@@ -10,7 +10,7 @@ namespace Sample09
 	/// </summary>
 	public class Sample09 : System.Windows.Forms.Form
 	{
-        public Comrade.PerfectGrid.AxPerfectGrid PerfectGrid1;
+        public AxPGRID2Lib.AxPerfectGrid PerfectGrid1;
 		/// <summary>
 		/// 必要なデザイナ変数です。
 		/// </summary>
@@ -47,7 +47,7 @@ namespace Sample09
 		private void InitializeComponent()
 		{
             System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(Sample09));
-            this.PerfectGrid1 = new Comrade.PerfectGrid.AxPerfectGrid();
+            this.PerfectGrid1 = new AxPGRID2Lib.AxPerfectGrid();
             ((System.ComponentModel.ISupportInitialize)(this.PerfectGrid1)).BeginInit();
             this.SuspendLayout();
             // 
@@ -58,7 +58,7 @@ namespace Sample09
             this.PerfectGrid1.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("PerfectGrid1.OcxState")));
             this.PerfectGrid1.Size = new System.Drawing.Size(489, 401);
             this.PerfectGrid1.TabIndex = 1;
-            this.PerfectGrid1.ChangeValue += new Comrade.PerfectGrid._DPGridEvents_ChangeValueEventHandler(this.PerfectGrid1_ChangeValue);
+            this.PerfectGrid1.ChangeValue += new AxPGRID2Lib._DPGridEvents_ChangeValueEventHandler(this.PerfectGrid1_ChangeValue);
             // 
             // Sample09
             // 
@@ -85,7 +85,7 @@ namespace Sample09
 
 		private void Sample09_Load(object sender, System.EventArgs e)
 		{
-			PerfectGrid1.AlignmentH = PGRID2Lib.AlignmentH.TextRight;
+			PerfectGrid1.AlignmentH = PGRID2Lib.AlignmentH.pgah_Right;
 			PerfectGrid1.DefWidth = 70;
 			PerfectGrid1.ExitCol = 1;
 			PerfectGrid1.FormatString = "0;@";
@@ -94,9 +94,9 @@ namespace Sample09
 			PerfectGrid1.SepStep = 3;
 			PerfectGrid1.SepStartColor = ColorTranslator.FromOle(0xc0c0ff);
 			PerfectGrid1.SepStepColor = ColorTranslator.FromOle(0xffc0c0);
-			PerfectGrid1.SepStartStyle = PGRID2Lib.LineStyle.Solid;
-			PerfectGrid1.SepStepStyle = PGRID2Lib.LineStyle.OnOffDash1;
-			PerfectGrid1.VertBorder = PGRID2Lib.LineStyle.Solid;
+			PerfectGrid1.SepStartStyle = PGRID2Lib.LineStyle.pgls_Solid;
+			PerfectGrid1.SepStepStyle = PGRID2Lib.LineStyle.pgls_Dash;
+			PerfectGrid1.VertBorder = PGRID2Lib.LineStyle.pgls_Solid;
 			PerfectGrid1.VertBorderWidth = 2;
 			
 			PerfectGrid1.set_ColWidth(-1, 20);
@@ -104,12 +104,12 @@ namespace Sample09
 			PerfectGrid1.set_ColWidth(1, 200);
 			PerfectGrid1.set_ColWidth(4, 85);
 
-			PerfectGrid1.set_ColStyle(3, PGRID2Lib.ColStyle.Number);
-			PerfectGrid1.set_ColStyle(4, PGRID2Lib.ColStyle.Number);
+			PerfectGrid1.set_ColStyle(3, PGRID2Lib.ColStyle.pgcs_Label);
+			PerfectGrid1.set_ColStyle(4, PGRID2Lib.ColStyle.pgcs_Label);
 			
-			PerfectGrid1.set_ColAlignmentH(1, PGRID2Lib.AlignmentH.TextLeft);
+			PerfectGrid1.set_ColAlignmentH(1, PGRID2Lib.AlignmentH.pgah_Left);
 			
-			PerfectGrid1.set_ColDrawAllRowsText(0, PGRID2Lib.InheritBool.False);
+			PerfectGrid1.set_ColDrawAllRowsText(0, PGRID2Lib.InheritBool.pgib_False);
 			
 			PerfectGrid1.set_ColFormatString(0, "MMDD");
 			PerfectGrid1.set_ColFormatString(4, "0  ");
@@ -122,7 +122,7 @@ namespace Sample09
 			PerfectGrid1.set_ColSepStep(0, 0);
 			PerfectGrid1.set_ColSepStep(1, 0);
 			
-			PerfectGrid1.set_ColExitMode(2, PGRID2Lib.MoveMode.Across);
+			PerfectGrid1.set_ColExitMode(2, PGRID2Lib.MoveMode.pgmm_RowRel_ColAbs);
 			PerfectGrid1.set_ColExitCol(2, 0);
 			PerfectGrid1.set_ColExitRow(2, 1);
 						
@@ -146,7 +146,7 @@ namespace Sample09
 			PerfectGrid1.AddItems(10, 90);
 		}
 
-		private void PerfectGrid1_ChangeValue(object eventSender, Comrade.PerfectGrid._DPGridEvents_ChangeValueEvent eventArgs)
+		private void PerfectGrid1_ChangeValue(object eventSender, AxPGRID2Lib._DPGridEvents_ChangeValueEvent eventArgs)
 		{
 			// Only edits to the amount before tax trigger recalculation, so the writes to columns
 			// 3 and 4 never re-enter this branch.

@@ -3,9 +3,7 @@ using AxPGRID2Lib;
 using PGRID2Lib;
 using Elrevia.Delphi;
 using Elrevia.Delphi.System;
-using Elrevia.Delphi.SysUtils;
 using System.Windows.Forms;
-using Elrevia.Delphi.Classes;
 
 namespace Project02
 {
@@ -24,6 +22,15 @@ public static void Project02()
 {
 
 Application.Run(new Sample02.TWinForm1());
+}
+
+/// <summary>
+/// The ActiveX grid needs the single-threaded apartment this entry point sets.
+/// </summary>
+[STAThread]
+private static void Main()
+{
+	Project02();
 }
 }
 }

@@ -73,7 +73,7 @@ namespace Sample02
 
 		private void TWinForm1_Load(object sender, EventArgs e)
 		{
-			this.PerfectGrid1.AlignmentH = PGRID2Lib.AlignmentH.always_left;
+			this.PerfectGrid1.AlignmentH = PGRID2Lib.AlignmentH.pgah_Left;
 			this.PerfectGrid1.ExitCol = 1;
 			this.PerfectGrid1.FormatString = "＃;@";
 			this.PerfectGrid1.SepStep = 6;
@@ -96,10 +96,10 @@ namespace Sample02
 			/// <summary>
 			/// 右詰めで表示
 			/// </summary>
-			this.PerfectGrid1.set_ColAlignmentH(4, PGRID2Lib.AlignmentH.always_right);
-			this.PerfectGrid1.set_ColAlignmentH(5, PGRID2Lib.AlignmentH.always_right);
-			this.PerfectGrid1.set_ColAlignmentH(6, PGRID2Lib.AlignmentH.always_right);
-			this.PerfectGrid1.set_ColAlignmentH(7, PGRID2Lib.AlignmentH.always_right);
+			this.PerfectGrid1.set_ColAlignmentH(4, PGRID2Lib.AlignmentH.pgah_Right);
+			this.PerfectGrid1.set_ColAlignmentH(5, PGRID2Lib.AlignmentH.pgah_Right);
+			this.PerfectGrid1.set_ColAlignmentH(6, PGRID2Lib.AlignmentH.pgah_Right);
+			this.PerfectGrid1.set_ColAlignmentH(7, PGRID2Lib.AlignmentH.pgah_Right);
 			
 			/// <summary>
 			/// 金額列(７、８列目)はクリックできない
@@ -110,7 +110,7 @@ namespace Sample02
 			/// <summary>
 			/// 単価列(5列目)で改行コードを入力したら行を追加する
 			/// </summary>
-			this.PerfectGrid1.set_ColExitMode(5, PGRID2Lib.MoveMode.newrow);
+			this.PerfectGrid1.set_ColExitMode(5, PGRID2Lib.MoveMode.pgmm_RowRel_ColAbs);
 			this.PerfectGrid1.set_ColExitCol(5, 0);
 			this.PerfectGrid1.set_ColExitRow(5, 1);
 			
@@ -152,7 +152,7 @@ namespace Sample02
 			this.PerfectGrid1.TextAtAddItem = "1,ＳＰ８　保守契約料,97/02/20,52911,10,7000";
 			// TextAtAddItem supplies the text for the rows AddItems creates, so it must be set
 			// before this call.
-			this.PerfectGrid1.AddItems(10, 10);
+			this.PerfectGrid1.AddItems(0, 10);
 			
 			/// <summary>
 			/// 足りない行を追加する

@@ -2,9 +2,7 @@ using AxPGRID2Lib;
 using PGRID2Lib;
 using Elrevia.Delphi;
 using Elrevia.Delphi.System;
-using Elrevia.Delphi.SysUtils;
 using System.Windows.Forms;
-using Elrevia.Delphi.Classes;
 
 namespace Sample02
 {

@@ -20,6 +20,15 @@ namespace Project12
 			Application.Run(new Sample12.TWinForm2());
 		}
 
+		/// <summary>
+		/// The ActiveX grid needs the single-threaded apartment this entry point sets.
+		/// </summary>
+		[STAThread]
+		private static void Main()
+		{
+			Project12();
+		}
+
 	}
 
 }

@@ -19,7 +19,7 @@ namespace Sample12
 		/// </summary>
 		[System.Runtime.InteropServices.ComVisible(false)]
 		[CLSCompliant(false)]
-		public class MetaClass : TForm
+		public class MetaClass : TFormInfo
 		{
 			public static MetaClass Instance ;
 			static MetaClass()
@@ -93,20 +93,20 @@ namespace Sample12
 		/// </summary>
 		private void TWinForm2_Load(object sender, EventArgs e)
 		{
-			PerfectGrid1.ScrollBars=ScrollBars.Both;
+			PerfectGrid1.ScrollBars=ScrollBars.pgsb_Both;
 
 			PerfectGrid1.AllowSelCol=false;
 
-			PerfectGrid1.AlignmentH=AlignmentH.Center;
-			PerfectGrid1.set_ColAlignmentH(Unit.colPrice,AlignmentH.Right);
+			PerfectGrid1.AlignmentH=AlignmentH.pgah_Center;
+			PerfectGrid1.set_ColAlignmentH(Unit.colPrice,AlignmentH.pgah_Right);
 
-			PerfectGrid1.set_CellAlignmentH(Unit.rowHeader1,Unit.colPrice,AlignmentH.Center);
-			PerfectGrid1.set_CellAlignmentH(Unit.rowHeader2,Unit.colTax,AlignmentH.Center);
+			PerfectGrid1.set_CellAlignmentH(Unit.rowHeader1,Unit.colPrice,AlignmentH.pgah_Center);
+			PerfectGrid1.set_CellAlignmentH(Unit.rowHeader2,Unit.colTax,AlignmentH.pgah_Center);
 
 			// Disabled tax cells draw in the normal text color.
 			PerfectGrid1.DisabledColor=PerfectGrid1.ForeColor;
 
-			PerfectGrid1.FixedBorder=LineStyle.Nothing;
+			PerfectGrid1.FixedBorder=LineStyle.pgls_Solid;
 			PerfectGrid1.FixedBorderColor=System.Drawing.SystemColors.InactiveBorder;
 			PerfectGrid1.FixedBackColor=System.Drawing.Color.Yellow;
 

@@ -15,6 +15,15 @@ namespace Project06
         {
             System.Windows.Forms.Application.Run(new Sample06.TWinForm3());
         }
+
+        /// <summary>
+        /// The ActiveX grid needs the single-threaded apartment this entry point sets.
+        /// </summary>
+        [System.STAThreadAttribute()]
+        private static void Main()
+        {
+            Project06();
+        }
         #endregion
 
         static Unit()

@@ -43,7 +43,7 @@ namespace Sample06
         }
         private void TWinForm3_Load(object sender, EventArgs e)
         {
-            PerfectGrid1.AlignmentH = PGRID2Lib.AlignmentH.alRight;
+            PerfectGrid1.AlignmentH = PGRID2Lib.AlignmentH.pgah_Right;
             // Columns 2 to 4 have no explicit width below, so they use this one.
             PerfectGrid1.DefWidth = (short)(80);
             PerfectGrid1.ExitCol = (short)(1);
@@ -54,15 +54,15 @@ namespace Sample06
             PerfectGrid1.SepStep = (short)(3);
             PerfectGrid1.SepStartColor = Color.FromArgb(255, 192, 192);
             PerfectGrid1.SepStepColor = Color.FromArgb(192, 192, 255);
-            PerfectGrid1.SepStartStyle = PGRID2Lib.LineStyle.lsSingle;
-            PerfectGrid1.SepStepStyle = PGRID2Lib.LineStyle.lsDot;
-            PerfectGrid1.VertBorder = PGRID2Lib.LineStyle.lsSingle;
+            PerfectGrid1.SepStartStyle = PGRID2Lib.LineStyle.pgls_Solid;
+            PerfectGrid1.SepStepStyle = PGRID2Lib.LineStyle.pgls_Dot;
+            PerfectGrid1.VertBorder = PGRID2Lib.LineStyle.pgls_Solid;
             PerfectGrid1.VertBorderWidth = (short)(2);
             // Index -1 is the heading column; in set_CellText below, row -1 is the heading row.
             PerfectGrid1.set_ColWidth((short)(-1), (short)(20));
             PerfectGrid1.set_ColWidth((short)(0), (short)(40));
             PerfectGrid1.set_ColWidth((short)(1), (short)(200));
-            PerfectGrid1.set_ColAlignmentH((short)(1), PGRID2Lib.AlignmentH.alLeft);
+            PerfectGrid1.set_ColAlignmentH((short)(1), PGRID2Lib.AlignmentH.pgah_Left);
             PerfectGrid1.set_ColFormatString((short)(0), "MMDD");
             PerfectGrid1.set_ColSepStartColor((short)(0), 0xffc0c0);
             PerfectGrid1.set_ColSepStartColor((short)(1), 0xffc0c0);
@@ -70,7 +70,7 @@ namespace Sample06
             PerfectGrid1.set_ColSepStep((short)(0), (short)(0));
             PerfectGrid1.set_ColSepStep((short)(1), (short)(0));
             // Leaving column 4 moves input to column 0 one row down.
-            PerfectGrid1.set_ColExitMode((short)(4), PGRID2Lib.MoveMode.mmRight);
+            PerfectGrid1.set_ColExitMode((short)(4), PGRID2Lib.MoveMode.pgmm_RowRel_ColAbs);
             PerfectGrid1.set_ColExitCol((short)(4), (short)(0));
             PerfectGrid1.set_ColExitRow((short)(4), (short)(1));
             PerfectGrid1.set_CellText((short)(-1), (short)(0), "月 日");

@@ -25,5 +25,14 @@ namespace Project04
         {
             Application.Run(new Sample04.TWinForm1());
         }
+
+        /// <summary>
+        /// The ActiveX grid needs the single-threaded apartment this entry point sets.
+        /// </summary>
+        [STAThread]
+        private static void Main()
+        {
+            Project04();
+        }
     }
 }

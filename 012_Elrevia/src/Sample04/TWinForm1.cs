@@ -15,7 +15,7 @@ namespace Sample04 {
             this.SuspendLayout();
             (PerfectGrid1 as Control).Location = new System.Drawing.Point(24, 24);
             (PerfectGrid1 as Control).Name = "PerfectGrid1";
-            (PerfectGrid1 as AxHost).OcxState = resources.GetObject("PerfectGrid1.OcxState") as System.Windows.Forms.AxHost.State;
+            (PerfectGrid1 as AxPGRID2Lib.AxPerfectGrid).OcxState = resources.GetObject("PerfectGrid1.OcxState") as System.Windows.Forms.AxHost.State;
             (PerfectGrid1 as Control).Size = new System.Drawing.Size(665, 409);
             (PerfectGrid1 as Control).TabIndex = 0;
             PerfectGrid1.ChangeValue += new AxPGRID2Lib._DPGridEvents_ChangeValueEventHandler(PerfectGrid1_ChangeValue);
@@ -36,7 +36,7 @@ namespace Sample04 {
         /// numbers, so renumbering must change both places.
         /// </summary>
         private void TWinForm1_Load(System.Object sender, System.EventArgs e) {
-            this.PerfectGrid1.AlignmentH = PGRID2Lib.AlignmentH.alLeft;
+            this.PerfectGrid1.AlignmentH = PGRID2Lib.AlignmentH.pgah_Left;
             this.PerfectGrid1.BorderColor = Color.Gray;
             this.PerfectGrid1.DefWidth = (short)80;
             this.PerfectGrid1.ExitCol = (short)1;
@@ -46,21 +46,21 @@ namespace Sample04 {
             this.PerfectGrid1.SepStep = (short)3;
             this.PerfectGrid1.SepStartColor = Color.FromArgb(255, 192, 192);
             this.PerfectGrid1.SepStepColor = Color.FromArgb(192, 192, 255);
-            this.PerfectGrid1.SepStartStyle = PGRID2Lib.LineStyle.lsNormal;
-            this.PerfectGrid1.SepStepStyle = PGRID2Lib.LineStyle.lsDot;
-            this.PerfectGrid1.set_ColStyle((short)5, PGRID2Lib.ColStyle.csDefault);
-            this.PerfectGrid1.set_ColStyle((short)11, PGRID2Lib.ColStyle.csDefault);
+            this.PerfectGrid1.SepStartStyle = PGRID2Lib.LineStyle.pgls_Solid;
+            this.PerfectGrid1.SepStepStyle = PGRID2Lib.LineStyle.pgls_Dot;
+            this.PerfectGrid1.set_ColStyle((short)5, PGRID2Lib.ColStyle.pgcs_Label);
+            this.PerfectGrid1.set_ColStyle((short)11, PGRID2Lib.ColStyle.pgcs_Label);
             this.PerfectGrid1.set_ColWidth((short)0, (short)120);
-            this.PerfectGrid1.set_ColAlignmentH((short)0, PGRID2Lib.AlignmentH.alDefault);
+            this.PerfectGrid1.set_ColAlignmentH((short)0, PGRID2Lib.AlignmentH.pgah_Inherit);
             this.PerfectGrid1.set_ColSepStart((short)0, (short)0);
             this.PerfectGrid1.set_ColSepStep((short)0, (short)0);
-            this.PerfectGrid1.set_ColBorder((short)5, PGRID2Lib.LineStyle.lsNormal);
+            this.PerfectGrid1.set_ColBorder((short)5, PGRID2Lib.LineStyle.pgls_Solid);
             this.PerfectGrid1.set_ColBorderWidth((short)5, (short)2);
             // 32701 is the net-pay column. It appears again in the heading and in ChangeValue.
             this.PerfectGrid1.set_ColBorderColor((short)32701, 0u);
             this.PerfectGrid1.set_ColBorderWidth((short)32701, (short)2);
             // Column 10 gets its own exit settings, which override the grid-wide ExitCol of 1.
-            this.PerfectGrid1.set_ColExitMode((short)10, PGRID2Lib.MoveMode.mmAlways);
+            this.PerfectGrid1.set_ColExitMode((short)10, PGRID2Lib.MoveMode.pgmm_RowRel_ColAbs);
             this.PerfectGrid1.set_ColExitCol((short)10, (short)3);
             this.PerfectGrid1.set_ColExitRow((short)10, (short)1);
             this.PerfectGrid1.set_CellText((short)-1, (short)0, "　　氏　　名");

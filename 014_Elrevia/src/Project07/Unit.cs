@@ -17,6 +17,15 @@ namespace Project07
 			System.Windows.Forms.Application.Run(new TWinForm5());
 		}
 
+		/// <summary>
+		/// The ActiveX grid needs the single-threaded apartment this entry point sets.
+		/// </summary>
+		[STAThread]
+		private static void Main()
+		{
+			Project07();
+		}
+
 	}
 	#endregion
 

@@ -80,7 +80,7 @@ namespace Sample07
 			{
 				// PerfectGrid のプロパティ設定
 				//--------------------------------------------
-				PerfectGrid1.AlignmentH = PGRID2Lib.AlignmentH.Center;
+				PerfectGrid1.AlignmentH = PGRID2Lib.AlignmentH.pgah_Center;
 				// Columns 3, 4 and 6 get no width below, so they keep 80.
 				PerfectGrid1.DefWidth = 80;
 				PerfectGrid1.ExitCol = 1;
@@ -90,23 +90,23 @@ namespace Sample07
 				PerfectGrid1.SepStep = 1;
 				PerfectGrid1.SepStartColor = System.Drawing.Color.FromArgb(255, 192, 192);
 				PerfectGrid1.SepStepColor = System.Drawing.Color.FromArgb(192, 192, 255);
-				PerfectGrid1.SepStartStyle = PGRID2Lib.LineStyle.Solid;
-				PerfectGrid1.SepStepStyle = PGRID2Lib.LineStyle.Dot;
-				PerfectGrid1.VertBorder = PGRID2Lib.LineStyle.Solid;
+				PerfectGrid1.SepStartStyle = PGRID2Lib.LineStyle.pgls_Solid;
+				PerfectGrid1.SepStepStyle = PGRID2Lib.LineStyle.pgls_Dot;
+				PerfectGrid1.VertBorder = PGRID2Lib.LineStyle.pgls_Solid;
 				PerfectGrid1.VertBorderWidth = 2;
 				//--------------------------------------------
 
 				// PerfectGrid の列ごとのプロパティ設定
 				//--------------------------------------------
-				PerfectGrid1.set_ColStyle(5, PGRID2Lib.ColStyle.List);
+				PerfectGrid1.set_ColStyle(5, PGRID2Lib.ColStyle.pgcs_DropDownList);
 				// Comma-separated choices for column 5, which is set to List style just above.
 				PerfectGrid1.set_ColList(5, "借,貸");
 				PerfectGrid1.set_ColWidth(0, 40);
 				PerfectGrid1.set_ColWidth(1, 150);
 				PerfectGrid1.set_ColWidth(2, 30);
 				PerfectGrid1.set_ColWidth(5, 50);
-				PerfectGrid1.set_ColAlignmentH(1, PGRID2Lib.AlignmentH.Left);
-				PerfectGrid1.set_ColAlignmentH(5, PGRID2Lib.AlignmentH.Right);
+				PerfectGrid1.set_ColAlignmentH(1, PGRID2Lib.AlignmentH.pgah_Left);
+				PerfectGrid1.set_ColAlignmentH(5, PGRID2Lib.AlignmentH.pgah_Right);
 				PerfectGrid1.set_ColFormatString(0, "MMDD");
 				PerfectGrid1.set_ColFormatString(2, "0");
 				//--------------------------------------------
@@ -125,7 +125,7 @@ namespace Sample07
 
 				// Leaving column 6, the last, goes to column 0 with a row setting of 1, in
 				// record-move mode.
-				PerfectGrid1.set_ColExitMode(6, PGRID2Lib.MoveMode.MoveRec);
+				PerfectGrid1.set_ColExitMode(6, PGRID2Lib.MoveMode.pgmm_RowRel_ColAbs);
 				PerfectGrid1.set_ColExitCol(6, 0);
 				PerfectGrid1.set_ColExitRow(6, 1);
 

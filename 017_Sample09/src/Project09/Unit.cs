@@ -24,5 +24,14 @@ namespace Project09
 		{
 			Application.Run(new TWinForm2());
 		}
+
+		/// <summary>
+		/// The ActiveX grid needs the single-threaded apartment this entry point sets.
+		/// </summary>
+		[STAThread]
+		private static void Main()
+		{
+			Project09();
+		}
 	}
 }

@@ -43,7 +43,7 @@ namespace Sample09
 		
 		private void TWinForm2_Load(object sender, System.EventArgs e)
 		{
-			this.PerfectGrid1.AlignmentH = PGRID2Lib.AlignmentH.agGeneral;
+			this.PerfectGrid1.AlignmentH = PGRID2Lib.AlignmentH.pgah_Auto;
 			this.PerfectGrid1.DefWidth = 70;
 			this.PerfectGrid1.ExitCol = 1;
 			this.PerfectGrid1.FormatString = "0;@";
@@ -56,18 +56,18 @@ namespace Sample09
 			this.PerfectGrid1.SepStepColor = System.Drawing.Color.FromArgb(((int)(((byte)(255))))
                 , ((int)(((byte)(192))))
                 , ((int)(((byte)(192)))));
-			this.PerfectGrid1.SepStartStyle = PGRID2Lib.LineStyle.sdSmallDot;
-			this.PerfectGrid1.SepStepStyle = PGRID2Lib.LineStyle.sdDot;
-			this.PerfectGrid1.VertBorder = PGRID2Lib.LineStyle.sdSmallDot;
+			this.PerfectGrid1.SepStartStyle = PGRID2Lib.LineStyle.pgls_Dot;
+			this.PerfectGrid1.SepStepStyle = PGRID2Lib.LineStyle.pgls_Dot;
+			this.PerfectGrid1.VertBorder = PGRID2Lib.LineStyle.pgls_Dot;
 			this.PerfectGrid1.VertBorderWidth = 2;
 			this.PerfectGrid1.set_ColWidth(((short)(System.Convert.ToInt32((System.Convert.ToInt32(0) - 1)))), 20);
 			this.PerfectGrid1.set_ColWidth(0, 40);
 			this.PerfectGrid1.set_ColWidth(1, 200);
 			this.PerfectGrid1.set_ColWidth(4, 85);
-			this.PerfectGrid1.set_ColStyle(3, PGRID2Lib.ColStyle.agText);
-			this.PerfectGrid1.set_ColStyle(4, PGRID2Lib.ColStyle.agText);
-			this.PerfectGrid1.set_ColAlignmentH(1, PGRID2Lib.AlignmentH.agLeft);
-			this.PerfectGrid1.set_ColDrawAllRowsText(0, PGRID2Lib.InheritBool.agNo);
+			this.PerfectGrid1.set_ColStyle(3, PGRID2Lib.ColStyle.pgcs_Label);
+			this.PerfectGrid1.set_ColStyle(4, PGRID2Lib.ColStyle.pgcs_Label);
+			this.PerfectGrid1.set_ColAlignmentH(1, PGRID2Lib.AlignmentH.pgah_Left);
+			this.PerfectGrid1.set_ColDrawAllRowsText(0, PGRID2Lib.InheritBool.pgib_False);
 			this.PerfectGrid1.set_ColFormatString(0, "MMDD");
 			this.PerfectGrid1.set_ColFormatString(4, "0  ");
 			this.PerfectGrid1.set_ColSepStartColor(0, 16761024);
@@ -76,7 +76,7 @@ namespace Sample09
 			this.PerfectGrid1.set_ColSepStart(3, 0);
 			this.PerfectGrid1.set_ColSepStep(0, 0);
 			this.PerfectGrid1.set_ColSepStep(1, 0);
-			this.PerfectGrid1.set_ColExitMode(2, PGRID2Lib.MoveMode.agHomeLeft);
+			this.PerfectGrid1.set_ColExitMode(2, PGRID2Lib.MoveMode.pgmm_RowRel_ColAbs);
 			this.PerfectGrid1.set_ColExitCol(2, 0);
 			this.PerfectGrid1.set_ColExitRow(2, 1);
 			// The computed index is always -1. It is the row used for the column captions.

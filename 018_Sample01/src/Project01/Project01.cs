@@ -31,6 +31,15 @@ namespace Project01
            // Blocks until this form closes.
            System.Windows.Forms.Application.Run( new TWinForm1() );
         }
+
+        /// <summary>
+        /// The ActiveX grid needs the single-threaded apartment this entry point sets.
+        /// </summary>
+        [STAThread]
+        private static void Main()
+        {
+            Project01();
+        }
     }
 }
 

@@ -32,23 +32,23 @@ namespace Sample01
 
 		private void TWinForm1_Load(object sender, System.EventArgs e)
 		{
-			this.PerfectGrid1.AlignmentH = AlignmentH.taLeftJustify;
+			this.PerfectGrid1.AlignmentH = AlignmentH.pgah_Left;
 			this.PerfectGrid1.BorderWidth = 0;
 			this.PerfectGrid1.ExitCol = 1;
 			this.PerfectGrid1.FormatString = "#,##0;@";
 			this.PerfectGrid1.VertBorderWidth = 1;
-			this.PerfectGrid1.set_ColStyle(5, ColStyle.csNormal);
+			this.PerfectGrid1.set_ColStyle(5, ColStyle.pgcs_Label);
 			this.PerfectGrid1.set_ColWidth(0, 50);
 			this.PerfectGrid1.set_ColWidth(1, 100);
 			this.PerfectGrid1.set_ColWidth(2, 260);
 			this.PerfectGrid1.set_ColWidth(3, 60);
 			this.PerfectGrid1.set_ColWidth(4, 90);
 			this.PerfectGrid1.set_ColWidth(5, 90);
-			this.PerfectGrid1.set_ColAlignmentH(3, AlignmentH.taRightJustify);
-			this.PerfectGrid1.set_ColAlignmentH(4, AlignmentH.taRightJustify);
-			this.PerfectGrid1.set_ColAlignmentH(5, AlignmentH.taRightJustify);
+			this.PerfectGrid1.set_ColAlignmentH(3, AlignmentH.pgah_Right);
+			this.PerfectGrid1.set_ColAlignmentH(4, AlignmentH.pgah_Right);
+			this.PerfectGrid1.set_ColAlignmentH(5, AlignmentH.pgah_Right);
 			// After the price column, entry goes to column 0 of the next row.
-			this.PerfectGrid1.set_ColExitMode(4, MoveMode.mmCellPos);
+			this.PerfectGrid1.set_ColExitMode(4, MoveMode.pgmm_RowRel_ColAbs);
 			this.PerfectGrid1.set_ColExitCol(4, 0);
 			this.PerfectGrid1.set_ColExitRow(4, 1);
 			// Row 32701 is the total row; ChangeValue writes the sum there, so both indexes must

@@ -21,5 +21,14 @@ namespace Project08
 		{
 			Application.Run(new Sample08.TWinForm1());
 		}
+
+		/// <summary>
+		/// The ActiveX grid needs the single-threaded apartment this entry point sets.
+		/// </summary>
+		[STAThread]
+		private static void Main()
+		{
+			Project08();
+		}
 	}
 }

@@ -49,16 +49,16 @@ public class TWinForm1 : Form
   private void TWinForm1_Load(object sender, EventArgs e)
   {
     PerfectGrid1.AdjustColWidth = false;
-    PerfectGrid1.AlignmentH = PGRID2Lib.AlignmentH.AlignmentHCenter;
+    PerfectGrid1.AlignmentH = PGRID2Lib.AlignmentH.pgah_Center;
     PerfectGrid1.DefHeight = 0;
     PerfectGrid1.ExitCol = 1;
     PerfectGrid1.FoldCol = 6;
     PerfectGrid1.FormatString = "#,##0;[赤]-#,##0;@";
     PerfectGrid1.OddRowHeight = 20;
     PerfectGrid1.OddRowMeansLogical = false;
-    PerfectGrid1.WidthSizing = PGRID2Lib.Sizing.SizingNormal;
+    PerfectGrid1.WidthSizing = PGRID2Lib.Sizing.pgs_Disable;
     // Set widths on 6 to 13 first, because columns 0 to 5 copy them below.
-    PerfectGrid1.set_ColStyle(12, PGRID2Lib.ColStyle.CellStyleDefault);
+    PerfectGrid1.set_ColStyle(12, PGRID2Lib.ColStyle.pgcs_Label);
     PerfectGrid1.set_ColWidth(6, 40);
     PerfectGrid1.set_ColWidth(7, 120);
     PerfectGrid1.set_ColWidth(8, 80);
@@ -76,14 +76,14 @@ public class TWinForm1 : Form
     PerfectGrid1.set_ColWidth(3, (short)(PerfectGrid1.get_ColWidth(10) + PerfectGrid1.get_ColWidth(11)));
     PerfectGrid1.set_ColWidth(4, PerfectGrid1.get_ColWidth(12));
     PerfectGrid1.set_ColWidth(5, PerfectGrid1.get_ColWidth(13));
-    PerfectGrid1.set_ColAlignmentH(2, PGRID2Lib.AlignmentH.AlignmentHRight);
-    PerfectGrid1.set_ColAlignmentH(3, PGRID2Lib.AlignmentH.AlignmentHRight);
-    PerfectGrid1.set_ColAlignmentH(7, PGRID2Lib.AlignmentH.AlignmentHLeft);
-    PerfectGrid1.set_ColAlignmentH(13, PGRID2Lib.AlignmentH.AlignmentHLeft);
+    PerfectGrid1.set_ColAlignmentH(2, PGRID2Lib.AlignmentH.pgah_Right);
+    PerfectGrid1.set_ColAlignmentH(3, PGRID2Lib.AlignmentH.pgah_Right);
+    PerfectGrid1.set_ColAlignmentH(7, PGRID2Lib.AlignmentH.pgah_Left);
+    PerfectGrid1.set_ColAlignmentH(13, PGRID2Lib.AlignmentH.pgah_Left);
     PerfectGrid1.set_ColFormatString(6, "MMDD");
     PerfectGrid1.set_ColSepStart(6, 2);
-    PerfectGrid1.set_ColSepAlwaysDraw(6, PGRID2Lib.InheritBool.BoolTrue);
-    PerfectGrid1.set_ColExitMode(13, PGRID2Lib.MoveMode.MoveTab);
+    PerfectGrid1.set_ColSepAlwaysDraw(6, PGRID2Lib.InheritBool.pgib_True);
+    PerfectGrid1.set_ColExitMode(13, PGRID2Lib.MoveMode.pgmm_RowRel_ColAbs);
     PerfectGrid1.set_ColExitCol(13, 3);
     PerfectGrid1.set_ColExitRow(13, 1);
     PerfectGrid1.set_RowHeight(-1, 20);
@@ -125,7 +125,7 @@ public class TWinForm1 : Form
 
   [CLSCompliant(false)]
   [ComVisible(false)]
-  public class j : a
+  public class j : TFormInfo
   {
     public static j r;
 

@@ -31,7 +31,7 @@ namespace Sample05
             base.SuspendLayout();
             this.PerfectGrid1.Location = new Point(0x20, 0x18);
             this.PerfectGrid1.Name = "PerfectGrid1";
-            this.PerfectGrid1.OcxState = resources.GetObject("PerfectGrid1.OcxState") as AxHost.State;
+            this.PerfectGrid1.OcxState = resources.GetObject("PerfectGrid1.OcxState") as System.Windows.Forms.AxHost.State;
             this.PerfectGrid1.Size = new Size(0x279, 0x199);
             this.PerfectGrid1.TabIndex = 0;
             this.PerfectGrid1.ChangeValue += new AxPGRID2Lib._DPGridEvents_ChangeValueEventHandler(this.PerfectGrid1_ChangeValue);
@@ -157,18 +157,18 @@ namespace Sample05
         private void TWinForm2_Load(object sender, EventArgs e)
         {
             this.PerfectGrid1.AdjustColWidth = false; // ダブルクリック自動調整禁止
-            this.PerfectGrid1.AlignmentH = AlignmentH.AlignRight; // 数値は右詰め
+            this.PerfectGrid1.AlignmentH = AlignmentH.pgah_Right; // 数値は右詰め
             this.PerfectGrid1.ExitCol = 1;
             this.PerfectGrid1.FoldCol = 7;
             this.PerfectGrid1.FormatString = "#;@";
             this.PerfectGrid1.OddRowBorderWidth = 0;
             this.PerfectGrid1.OddRowMeansLogical = false;
             this.PerfectGrid1.SepAlwaysDraw = true;
-            this.PerfectGrid1.WidthSizing = Sizing.IncreaseOnly;
+            this.PerfectGrid1.WidthSizing = Sizing.pgs_Disable;
 
             this.PerfectGrid1.set_ColBorderWidth(0, 0);
             this.PerfectGrid1.set_ColWidth(0, 80);
-            this.PerfectGrid1.set_ColAlignmentH(0, AlignmentH.AlignLeft);
+            this.PerfectGrid1.set_ColAlignmentH(0, AlignmentH.pgah_Left);
 
             this.PerfectGrid1.set_ColBorderWidth(1, 0);
             this.PerfectGrid1.set_ColWidth(1, 50);
@@ -176,7 +176,7 @@ namespace Sample05
 
             this.PerfectGrid1.set_ColBorderWidth(2, 0);
             this.PerfectGrid1.set_ColWidth(2, 200);
-            this.PerfectGrid1.set_ColAlignmentH(2, AlignmentH.AlignLeft);
+            this.PerfectGrid1.set_ColAlignmentH(2, AlignmentH.pgah_Left);
 
             this.PerfectGrid1.set_ColWidth(3, 50);
             this.PerfectGrid1.set_ColFormatString(3, "mm.dd");
@@ -186,8 +186,8 @@ namespace Sample05
             this.PerfectGrid1.set_ColSepStep(4, 3);
             this.PerfectGrid1.set_ColSepStartColor(4, 0xc0c0ff);
             this.PerfectGrid1.set_ColSepStepColor(4, 0xffc0c0);
-            this.PerfectGrid1.set_ColSepStartStyle(4, LineStyle.Solid);
-            this.PerfectGrid1.set_ColSepStepStyle(4, LineStyle.SmallDot);
+            this.PerfectGrid1.set_ColSepStartStyle(4, LineStyle.pgls_Solid);
+            this.PerfectGrid1.set_ColSepStepStyle(4, LineStyle.pgls_Dot);
             this.PerfectGrid1.set_ColMagValue(4, 100.0);
 
             this.PerfectGrid1.set_ColWidth(5, 80);
@@ -195,19 +195,19 @@ namespace Sample05
             this.PerfectGrid1.set_ColSepStep(5, 3);
             this.PerfectGrid1.set_ColSepStartColor(5, 0xc0c0ff);
             this.PerfectGrid1.set_ColSepStepColor(5, 0xffc0c0);
-            this.PerfectGrid1.set_ColSepStartStyle(5, LineStyle.Solid);
-            this.PerfectGrid1.set_ColSepStepStyle(5, LineStyle.SmallDot);
+            this.PerfectGrid1.set_ColSepStartStyle(5, LineStyle.pgls_Solid);
+            this.PerfectGrid1.set_ColSepStepStyle(5, LineStyle.pgls_Dot);
             this.PerfectGrid1.set_ColMagValue(5, 100.0);
 
-            this.PerfectGrid1.set_ColStyle(6, ColStyle.Edit);
+            this.PerfectGrid1.set_ColStyle(6, ColStyle.pgcs_Label);
             this.PerfectGrid1.set_ColWidth(6, 90);
             this.PerfectGrid1.set_ColSepStep(6, 3);
             this.PerfectGrid1.set_ColSepStepColor(6, 0xffc0c0);
-            this.PerfectGrid1.set_ColSepStepStyle(6, LineStyle.SmallDot);
+            this.PerfectGrid1.set_ColSepStepStyle(6, LineStyle.pgls_Dot);
             // Set after columns 0–3 because it reads their widths: 80 + 50 + 200 + 50 = 380.
             this.PerfectGrid1.set_ColWidth(7, (short) (((this.PerfectGrid1.get_ColWidth(0) + this.PerfectGrid1.get_ColWidth(1)) + this.PerfectGrid1.get_ColWidth(2)) + this.PerfectGrid1.get_ColWidth(3)));
-            this.PerfectGrid1.set_ColAlignmentH(7, AlignmentH.AlignLeft);
-            this.PerfectGrid1.set_ColStyle(8, ColStyle.Edit);
+            this.PerfectGrid1.set_ColAlignmentH(7, AlignmentH.pgah_Left);
+            this.PerfectGrid1.set_ColStyle(8, ColStyle.pgcs_Label);
             // Columns 8, 9 and 10 copy settings from columns 4, 5 and 6, so those must be
             // configured first.
             this.PerfectGrid1.set_ColWidth(8, this.PerfectGrid1.get_ColWidth(4));
@@ -225,7 +225,7 @@ namespace Sample05
             this.PerfectGrid1.set_ColSepStartStyle(9, this.PerfectGrid1.get_ColSepStartStyle(5));
             this.PerfectGrid1.set_ColSepStepStyle(9, this.PerfectGrid1.get_ColSepStepStyle(5));
             this.PerfectGrid1.set_ColMagValue(9, this.PerfectGrid1.get_ColMagValue(5));
-            this.PerfectGrid1.set_ColStyle(10, ColStyle.Edit);
+            this.PerfectGrid1.set_ColStyle(10, ColStyle.pgcs_Label);
             this.PerfectGrid1.set_ColWidth(10, this.PerfectGrid1.get_ColWidth(6));
             this.PerfectGrid1.set_ColSepStart(10, this.PerfectGrid1.get_ColSepStart(6));
             this.PerfectGrid1.set_ColSepStep(10, this.PerfectGrid1.get_ColSepStep(6));
@@ -235,7 +235,7 @@ namespace Sample05
             this.PerfectGrid1.set_ColSepStepStyle(10, this.PerfectGrid1.get_ColSepStepStyle(6));
             this.PerfectGrid1.set_ColMagValue(10, this.PerfectGrid1.get_ColMagValue(6));
 
-            this.PerfectGrid1.set_ColExitMode(9, MoveMode.ToAddingLine);
+            this.PerfectGrid1.set_ColExitMode(9, MoveMode.pgmm_RowRel_ColAbs);
             this.PerfectGrid1.set_ColExitCol(9, 0);
             this.PerfectGrid1.set_ColExitRow(9, 1);
 

@@ -1,0 +1,20 @@
+using Xunit;
+
+public class Project07Tests
+{
+    [Fact]
+    public void CashBookOffersDebitOrCreditAndTakesEntries()
+    {
+        using (var form = Forms.Open<Sample07.TWinForm5>())
+        {
+            var grid = Forms.Grid(form);
+            Assert.Equal("借又貸", grid.get_CellText(-1, 5));
+            Assert.Equal(100, grid.Items);
+            Assert.Equal("借,貸", grid.get_ColList(5));
+            grid.set_CellText(0, 3, "1200");
+            grid.set_CellText(0, 5, "貸");
+            Assert.Equal(1200, grid.get_CellValue(0, 3));
+            Assert.Equal("貸", grid.get_CellText(0, 5));
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using Xunit;
+
+public class Sample09Tests
+{
+    [Fact]
+    public void SeededAndEditedAmountsGiveTaxAndTotal()
+    {
+        using (var form = Forms.Open<Sample09.Sample09>())
+        {
+            var grid = Forms.Grid(form);
+            Assert.Equal(50, grid.get_CellValue(0, 3));
+            Assert.Equal(1050, grid.get_CellValue(0, 4));
+            Assert.Equal(10500, grid.get_CellValue(5, 4));
+            grid.set_CellText(0, 2, "2000");
+            Assert.Equal(100, grid.get_CellValue(0, 3));
+            Assert.Equal(2100, grid.get_CellValue(0, 4));
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using Xunit;
+
+public class Sample11Tests
+{
+    [Fact]
+    public void ReadButtonFillsSalesTermAndFooterTotals()
+    {
+        using (var form = Forms.Open<Sample11.Sample11>())
+        {
+            var grid = Forms.Grid(form);
+            form.Command1.PerformClick();
+            Assert.Equal(28, grid.Items);
+            Assert.Equal(165600, grid.get_CellValue(0, 4));
+            Assert.Equal(383200, grid.get_CellValue(0, 5));
+            Assert.Equal(2522, grid.get_CellValue(32701, 3));
+            Assert.Equal(8494400, grid.get_CellValue(32701, 5));
+        }
+    }
+}
