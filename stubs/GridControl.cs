@@ -59,7 +59,7 @@ namespace PGRID2Lib
             };
             list.SelectionChangeCommitted += commit;
             // Mono commits only a mouse pick and draws no CJK in the list: Enter commits, TextRenderer draws.
-            list.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter && list.SelectedItem != null) commit(s, e); };
+            list.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter && list.SelectedItem != null) { commit(s, e); view.Exit(); } };
             list.DrawItem += (s, e) => { e.DrawBackground(); if (e.Index >= 0) TextRenderer.DrawText(e.Graphics, (string)list.Items[e.Index], e.Font, e.Bounds, e.ForeColor, TextFormatFlags.Left | TextFormatFlags.VerticalCenter); };
             list.Leave += (s, e) => list.Visible = false;
         }
@@ -521,7 +521,6 @@ namespace PGRID2Lib
                     grid.list.Visible = true;
                     grid.list.BringToFront();
                     grid.list.Focus();
-                    grid.list.DroppedDown = true;
                 }
             }
 
@@ -530,21 +529,27 @@ namespace PGRID2Lib
             {
                 if ((keyData == Keys.Enter || keyData == Keys.Tab) && CurrentCell != null)
                 {
-                    committing = true;
-                    try { EndEdit(); } finally { committing = false; }
-                    int row = grid.rowMap[CurrentCell.RowIndex], col = grid.colMap[CurrentCell.ColumnIndex];
-                    var mode = grid.Get<MoveMode>("ColExitMode", col);
-                    short exitCol, exitRow;
-                    if (!grid.TryGet("ColExitCol", col, NoIndex, out exitCol)) exitCol = grid.Get<short>("ExitCol");
-                    if (!grid.TryGet("ColExitRow", col, NoIndex, out exitRow)) exitRow = grid.Get<short>("ExitRow");
-                    int toRow = mode == MoveMode.pgmm_Absolute || mode == MoveMode.pgmm_RowAbs_ColRel ? exitRow : row + exitRow;
-                    int toCol = mode == MoveMode.pgmm_Absolute || mode == MoveMode.pgmm_RowRel_ColAbs ? exitCol : col + exitCol;
-                    int c = grid.colMap.IndexOf(toCol), r = grid.rowMap.IndexOf(toRow);
-                    if (c < 0 && toCol > col) { c = grid.colMap.IndexOf(0); r = grid.rowMap.IndexOf(toRow + 1); }
-                    if (r >= 0 && c >= 0) CurrentCell = this[c, r];
+                    Exit();
                     return true;
                 }
                 return base.ProcessDialogKey(keyData);
+            }
+
+            /// <summary>Commits the edit and moves as the column's exit settings say.</summary>
+            public void Exit()
+            {
+                committing = true;
+                try { EndEdit(); } finally { committing = false; }
+                int row = grid.rowMap[CurrentCell.RowIndex], col = grid.colMap[CurrentCell.ColumnIndex];
+                var mode = grid.Get<MoveMode>("ColExitMode", col);
+                short exitCol, exitRow;
+                if (!grid.TryGet("ColExitCol", col, NoIndex, out exitCol)) exitCol = grid.Get<short>("ExitCol");
+                if (!grid.TryGet("ColExitRow", col, NoIndex, out exitRow)) exitRow = grid.Get<short>("ExitRow");
+                int toRow = mode == MoveMode.pgmm_Absolute || mode == MoveMode.pgmm_RowAbs_ColRel ? exitRow : row + exitRow;
+                int toCol = mode == MoveMode.pgmm_Absolute || mode == MoveMode.pgmm_RowRel_ColAbs ? exitCol : col + exitCol;
+                int c = grid.colMap.IndexOf(toCol), r = grid.rowMap.IndexOf(toRow);
+                if (c < 0 && toCol > col) { c = grid.colMap.IndexOf(0); r = grid.rowMap.IndexOf(toRow + 1); }
+                if (r >= 0 && c >= 0) CurrentCell = this[c, r];
             }
 
             protected override bool ProcessDataGridViewKey(KeyEventArgs e)
