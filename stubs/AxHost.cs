@@ -104,7 +104,7 @@ namespace AxPGRID2Lib
         private void CreateControl(Guid id)
         {
             if (control != null) return;
-            Type type = AppDomain.CurrentDomain.GetAssemblies().SelectMany(a => a.GetTypes())
+            Type type = typeof(AxHost).Assembly.GetTypes()
                 .FirstOrDefault(t => t.IsDefined(typeof(GuidAttribute), false) && t.GUID == id && typeof(Control).IsAssignableFrom(t));
             if (type == null) return;
             control = (IHostedControl)Activator.CreateInstance(type);
