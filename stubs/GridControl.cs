@@ -204,7 +204,7 @@ namespace PGRID2Lib
                 values.Remove(key);
             }
             items += Count;
-            string[] fields = get_TextAtAddItem().Split(',');
+            string[] fields = Get<string>("TextAtAddItem").Split(',');
             for (short row = Index; row < Index + Count; row++)
             {
                 for (short col = 0; col < fields.Length; col++)
@@ -215,8 +215,6 @@ namespace PGRID2Lib
             view.Sync();
             return Count;
         }
-
-        public string get_TextAtAddItem() { return Get<string>("TextAtAddItem"); }
 
         public short LoadFile(string Path, short Index)
         {
@@ -279,7 +277,7 @@ namespace PGRID2Lib
         /// Applies a format: sections positive;negative;text, # and 0 (full-width too) with
         /// grouping and decimals, \-escaped and quoted literals, a colour in brackets, @ for the text.
         /// </summary>
-        public static Tuple<string, Color> Format(string text, string format)
+        private static Tuple<string, Color> Format(string text, string format)
         {
             var color = Color.Empty;
             if (string.IsNullOrEmpty(format) || text.Length == 0) return Tuple.Create(text, color);
@@ -307,7 +305,7 @@ namespace PGRID2Lib
             if (core.IndexOf('#') < 0 && core.IndexOf('0') < 0) return Tuple.Create(text, color);
             int point = core.IndexOf('.');
             string whole = point < 0 ? core : core.Substring(0, point), fraction = point < 0 ? "" : core.Substring(point + 1);
-            string pattern = (whole.IndexOf(',') >= 0 ? "#,##" : "") + new string('0', Math.Max(whole.Count(ch => ch == '0'), 0))
+            string pattern = (whole.IndexOf(',') >= 0 ? "#,##" : "") + new string('0', whole.Count(ch => ch == '0'))
                 + (fraction.Length > 0 ? "." + new string('0', fraction.Count(ch => ch == '0')) + new string('#', fraction.Count(ch => ch == '#')) : "");
             if (pattern.EndsWith("##") || pattern.Length == 0 || pattern.EndsWith(",")) pattern += "#";
             result.Insert(at, value.ToString(pattern, CultureInfo.InvariantCulture));
@@ -440,8 +438,8 @@ namespace PGRID2Lib
                         var row = Rows[i];
                         int want = grid.TryGet("RowHeight", rows[i], NoIndex, out height) && height > 0 ? height : grid.Get<short>("DefHeight");
                         if (want <= 0) want = (short)defaults["DefHeight"]; // 0: the height the font gives
-                        if (row.Height != want) Rows[i].Height = Math.Max(2, want);
-                        if (i < frozen && !row.Frozen) Rows[i].Frozen = true;
+                        if (row.Height != want) row.Height = Math.Max(2, want);
+                        if (i < frozen && !row.Frozen) row.Frozen = true;
                     }
                     ScrollBars = (System.Windows.Forms.ScrollBars)Math.Min(3, (int)grid.Get<PGRID2Lib.ScrollBars>("ScrollBars"));
                 }
