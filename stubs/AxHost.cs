@@ -95,6 +95,13 @@ namespace AxPGRID2Lib
 
         public void EndInit() { CreateControl(clsid); }
 
+        /// <summary>The keys go to the control that the host shows.</summary>
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            (control as Control)?.Focus();
+        }
+
         protected override void OnHandleCreated(EventArgs e)
         {
             base.OnHandleCreated(e);

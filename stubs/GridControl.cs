@@ -36,7 +36,7 @@ namespace PGRID2Lib
 
         private static readonly Dictionary<string, object> defaults = new Dictionary<string, object>
         {
-            { "ColWidth", (short)-1 }, { "DefWidth", (short)80 }, { "DefHeight", (short)20 }, { "ExitCol", (short)1 },
+            { "ColWidth", (short)-1 }, { "DefWidth", (short)80 }, { "DefHeight", (short)20 },
             { "ColStyle", ColStyle.pgcs_Text }, { "AlignmentH", AlignmentH.pgah_Auto }, { "ColAlignmentH", AlignmentH.pgah_Inherit },
             { "CellAlignmentH", AlignmentH.pgah_Inherit }, { "CellEnabled", true }, { "Enabled", true },
             { "CellRowSpan", (short)1 }, { "CellColSpan", (short)1 }, { "ColExitMode", MoveMode.pgmm_Inherit },
@@ -50,21 +50,33 @@ namespace PGRID2Lib
             Controls.Add(list);
             Controls.Add(view);
             Ocx = new Dispatch(this).GetTransparentProxy();
-            EventHandler commit = (s, e) =>
+            Action<string> commit = text =>
             {
                 var cell = (Tuple<int, int>)list.Tag;
                 list.Visible = false;
-                set_CellText((short)cell.Item1, (short)cell.Item2, (string)list.SelectedItem);
+                set_CellText((short)cell.Item1, (short)cell.Item2, text);
                 view.Focus();
             };
-            list.SelectionChangeCommitted += commit;
-            // Mono commits only a mouse pick and draws no CJK in the list: Enter commits, TextRenderer draws.
-            list.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter && list.SelectedItem != null) { commit(s, e); view.Exit(); } };
+            list.SelectionChangeCommitted += (s, e) => commit((string)list.SelectedItem);
+            // Mono commits only a mouse pick and draws no CJK in the list: Enter commits a pick, or a
+            // combo's typed text, and TextRenderer draws. Esc closes the list and leaves the cell.
+            list.KeyDown += (s, e) =>
+            {
+                bool typed = list.DropDownStyle == ComboBoxStyle.DropDown;
+                if (e.KeyCode == Keys.Enter && (typed || list.SelectedItem != null)) { commit(typed ? list.Text : (string)list.SelectedItem); view.Exit(); }
+                if (e.KeyCode == Keys.Escape) { list.Visible = false; view.Focus(); }
+            };
             list.DrawItem += (s, e) => { e.DrawBackground(); if (e.Index >= 0) TextRenderer.DrawText(e.Graphics, (string)list.Items[e.Index], e.Font, e.Bounds, e.ForeColor, TextFormatFlags.Left | TextFormatFlags.VerticalCenter); };
             list.Leave += (s, e) => list.Visible = false;
         }
 
         public object Ocx { get; }
+
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            view.Focus();
+        }
 
         public void Advise(object sink) { sinks.Add((_DPGridEvents)sink); }
 
@@ -254,13 +266,19 @@ namespace PGRID2Lib
             if (view.EditingControl != null) return view.EditingControl.Text;
             if (view.Leaving != null) return view.Leaving;
             var cell = view.CurrentCell;
-            return cell == null ? "" : get_CellText((short)rowMap[cell.RowIndex], (short)colMap[cell.ColumnIndex]);
+            if (cell == null) return "";
+            var at = view.At(cell.RowIndex, cell.ColumnIndex);
+            return get_CellText((short)at.Y, (short)at.X);
         }
 
         public void set_Text(string pVal)
         {
             if (view.EditingControl != null) view.EditingControl.Text = pVal;
-            else if (view.CurrentCell != null) set_CellText((short)rowMap[view.CurrentCell.RowIndex], (short)colMap[view.CurrentCell.ColumnIndex], pVal);
+            else if (view.CurrentCell != null)
+            {
+                var at = view.At(view.CurrentCell.RowIndex, view.CurrentCell.ColumnIndex);
+                set_CellText((short)at.Y, (short)at.X, pVal);
+            }
         }
 
         /// <summary>The text a cell shows under its format string, and the colour the format names.</summary>
@@ -285,9 +303,10 @@ namespace PGRID2Lib
             var sections = format.Split(';');
             double value;
             bool number = Number(text, out value);
-            string section = !number ? (sections.Length > 2 ? sections[2] : sections.Length == 2 ? sections[1] : sections[0])
-                : value < 0 && sections.Length > 1 ? sections[1] : sections[0];
-            if (number && value < 0 && sections.Length > 1) value = -value;
+            // Where the only other section is the text section, a negative number takes the first with its minus sign.
+            bool negative = number && value < 0 && sections.Length > 1 && !(sections.Length == 2 && sections[1].IndexOf('@') >= 0);
+            string section = !number ? (sections.Length > 2 ? sections[2] : sections.Length == 2 ? sections[1] : sections[0]) : negative ? sections[1] : sections[0];
+            if (negative) value = -value;
             var result = new StringBuilder();
             string core = "";
             int at = -1;
@@ -388,22 +407,33 @@ namespace PGRID2Lib
                 CellValueNeeded += (s, e) => e.Value = grid.Get<string>("CellText", grid.rowMap[e.RowIndex], grid.colMap[e.ColumnIndex]);
                 CellValuePushed += (s, e) =>
                 {
-                    if (committing) grid.set_CellText((short)grid.rowMap[e.RowIndex], (short)grid.colMap[e.ColumnIndex], Convert.ToString(e.Value));
+                    var at = At(e.RowIndex, e.ColumnIndex);
+                    if (committing) grid.set_CellText((short)at.Y, (short)at.X, Convert.ToString(e.Value));
                     else Leaving = Convert.ToString(e.Value);
                 };
                 CellFormatting += OnFormatting;
                 CellPainting += OnPainting;
                 CellBeginEdit += OnBeginEdit;
-                CellEnter += (s, e) => { if (!syncing) grid.Fire(k => k.CellGotFocus((short)grid.rowMap[e.RowIndex], (short)grid.colMap[e.ColumnIndex])); };
+                CellEnter += (s, e) => { var at = At(e.RowIndex, e.ColumnIndex); if (!syncing) grid.Fire(k => k.CellGotFocus((short)at.Y, (short)at.X)); };
                 // Only Enter and Tab commit an edit: leaving the cell otherwise drops the typed text.
                 CellLeave += (s, e) =>
                 {
                     if (syncing) return;
-                    grid.Fire(k => k.CellLostFocus((short)grid.rowMap[e.RowIndex], (short)grid.colMap[e.ColumnIndex]));
+                    var at = At(e.RowIndex, e.ColumnIndex);
+                    grid.Fire(k => k.CellLostFocus((short)at.Y, (short)at.X));
                     Leaving = null;
                 };
                 DataError += (s, e) => e.ThrowException = false;
+                // The editor starts from the cell's own text, not from the text as shown.
+                EditingControlShowing += (s, e) =>
+                {
+                    var at = At(CurrentCell.RowIndex, CurrentCell.ColumnIndex);
+                    e.Control.Text = grid.Get<string>("CellText", at.Y, at.X);
+                };
             }
+
+            /// <summary>The cell that a view cell stands for: a merged block is edited as its top-left cell.</summary>
+            public Point At(int rowIndex, int columnIndex) { return grid.Anchor(grid.rowMap[rowIndex], grid.colMap[columnIndex]); }
 
             /// <summary>Lays the rows and columns out again after the stored values changed.</summary>
             public void Sync()
@@ -422,8 +452,11 @@ namespace PGRID2Lib
                     }
                     if (!rows.SequenceEqual(grid.rowMap))
                     {
+                        bool first = !grid.rowMap.Any(r => r >= 0 && r < FooterRow);
                         grid.rowMap = rows;
                         RowCount = rows.Count;
+                        // Once there are items the first current cell is row 0, column 0.
+                        if (first && grid.items > 0 && columns.Contains(0)) CurrentCell = this[columns.IndexOf(0), rows.IndexOf(0)];
                     }
                     for (int i = 0; i < columns.Count; i++)
                     {
@@ -497,7 +530,7 @@ namespace PGRID2Lib
                     var align = grid.Align(anchor.Y, anchor.X);
                     var flags = align == AlignmentH.pgah_Right ? TextFormatFlags.Right : align == AlignmentH.pgah_Center ? TextFormatFlags.HorizontalCenter : TextFormatFlags.Left;
                     e.Graphics.SetClip(Rectangle.Intersect(e.CellBounds, e.ClipBounds));
-                    TextRenderer.DrawText(e.Graphics, anchor == new Point(col, row) ? Convert.ToString(e.FormattedValue) : grid.Display(anchor.Y, anchor.X).Item1, style.Font, block, style.ForeColor, flags | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPrefix);
+                    TextRenderer.DrawText(e.Graphics, anchor == new Point(col, row) ? Convert.ToString(e.FormattedValue) : grid.Display(anchor.Y, anchor.X).Item1, style.Font, block, style.ForeColor, flags | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPrefix | TextFormatFlags.SingleLine);
                     e.Graphics.ResetClip();
                 }
                 e.Handled = true;
@@ -506,7 +539,8 @@ namespace PGRID2Lib
             /// <summary>Only editable cells take the editor; a list column offers its list instead.</summary>
             private void OnBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
             {
-                int row = grid.rowMap[e.RowIndex], col = grid.colMap[e.ColumnIndex];
+                var at = At(e.RowIndex, e.ColumnIndex);
+                int row = at.Y, col = at.X;
                 var style = grid.Get<ColStyle>("ColStyle", col);
                 if (!grid.Editable(row, col)) e.Cancel = true;
                 else if (style == ColStyle.pgcs_DropDownList || style == ColStyle.pgcs_DropDownCombo)
@@ -514,6 +548,8 @@ namespace PGRID2Lib
                     e.Cancel = true;
                     grid.list.Items.Clear();
                     grid.list.Items.AddRange(grid.Get<string>("ColList", col).Split(','));
+                    grid.list.DropDownStyle = style == ColStyle.pgcs_DropDownCombo ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
+                    grid.list.Text = grid.Get<string>("CellText", row, col);
                     grid.list.Tag = Tuple.Create(row, col);
                     grid.list.Bounds = GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
                     grid.list.Visible = true;
@@ -529,6 +565,13 @@ namespace PGRID2Lib
                 {
                     Exit();
                     return true;
+                }
+                // Esc drops the edit; Mono leaves the focus nowhere, so the grid takes the keys again.
+                if (keyData == Keys.Escape)
+                {
+                    bool done = base.ProcessDialogKey(keyData);
+                    Focus();
+                    return done;
                 }
                 return base.ProcessDialogKey(keyData);
             }
@@ -547,7 +590,22 @@ namespace PGRID2Lib
                 int toCol = mode == MoveMode.pgmm_Absolute || mode == MoveMode.pgmm_RowRel_ColAbs ? exitCol : col + exitCol;
                 int c = grid.colMap.IndexOf(toCol), r = grid.rowMap.IndexOf(toRow);
                 if (c < 0 && toCol > col) { c = grid.colMap.IndexOf(0); r = grid.rowMap.IndexOf(toRow + 1); }
-                if (r >= 0 && c >= 0) CurrentCell = this[c, r];
+                if (r < 0 || c < 0) return;
+                CurrentCell = this[c, r];
+                // Mono scrolls short of a cell left of the view: the move is made again until it shows.
+                for (int offset = -1; GetCellDisplayRectangle(c, r, false).Width < Columns[c].Width && HorizontalScrollingOffset != offset; CurrentCell = this[c, r])
+                    offset = HorizontalScrollingOffset;
+            }
+
+            /// <summary>The key that opened a combo's list is its first typed character.</summary>
+            protected override void OnKeyPress(KeyPressEventArgs e)
+            {
+                base.OnKeyPress(e);
+                if (grid.list.Visible && grid.list.DropDownStyle == ComboBoxStyle.DropDown && !char.IsControl(e.KeyChar))
+                {
+                    grid.list.Text = e.KeyChar.ToString();
+                    grid.list.SelectionStart = 1;
+                }
             }
 
             protected override bool ProcessDataGridViewKey(KeyEventArgs e)
