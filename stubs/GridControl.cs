@@ -303,10 +303,11 @@ namespace PGRID2Lib
             var sections = format.Split(';');
             double value;
             bool number = Number(text, out value);
-            // Where the only other section is the text section, a negative number takes the first with its minus sign.
+            // Where the only other section is the text section, a negative number takes the first, led by a minus sign.
             bool negative = number && value < 0 && sections.Length > 1 && !(sections.Length == 2 && sections[1].IndexOf('@') >= 0);
             string section = !number ? (sections.Length > 2 ? sections[2] : sections.Length == 2 ? sections[1] : sections[0]) : negative ? sections[1] : sections[0];
-            if (negative) value = -value;
+            bool minus = number && value < 0 && !negative;
+            if (number) value = Math.Abs(value);
             var result = new StringBuilder();
             string core = "";
             int at = -1;
@@ -327,7 +328,9 @@ namespace PGRID2Lib
             string pattern = (whole.IndexOf(',') >= 0 ? "#,##" : "") + new string('0', whole.Count(ch => ch == '0'))
                 + (fraction.Length > 0 ? "." + new string('0', fraction.Count(ch => ch == '0')) + new string('#', fraction.Count(ch => ch == '#')) : "");
             if (pattern.EndsWith("##") || pattern.Length == 0 || pattern.EndsWith(",")) pattern += "#";
-            result.Insert(at, value.ToString(pattern, CultureInfo.InvariantCulture));
+            string digits = value.ToString(pattern, CultureInfo.InvariantCulture);
+            result.Insert(at, digits);
+            if (minus && digits.Any(ch => ch >= '1' && ch <= '9')) result.Insert(0, '-');
             return Tuple.Create(result.ToString(), color);
         }
 
