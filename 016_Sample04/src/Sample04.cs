@@ -163,10 +163,10 @@ public class Sample04: System.Windows.Forms.Form
 
             PerfectGrid1.set_CellValue(eventArgs.row, 11, h);
         }
-        else if (eventArgs.col == 11)
+        else if (eventArgs.col == 5 || eventArgs.col == 11)
         {
-            // Net pay is written only in this branch, that is, only when the event names column
-            // 11. Example: 215000 - 30000 gives 185000.
+            // Net pay is written whenever either total changes. Example: 215000 - 30000 gives
+            // 185000.
             PerfectGrid1.set_CellValue(eventArgs.row, 32701, PerfectGrid1.get_CellValue(eventArgs.row, 5) - PerfectGrid1.get_CellValue(eventArgs.row, 11));
         }
     }

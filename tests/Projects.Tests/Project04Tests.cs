@@ -16,6 +16,8 @@ public class Project04Tests
             Assert.Equal(330000, grid.get_CellValue(0, 5));
             Assert.Equal(20000, grid.get_CellValue(0, 11));
             Assert.Equal(310000, grid.get_CellValue(0, 32701));
+            grid.set_CellText(0, 1, "250000");
+            Assert.Equal(260000, grid.get_CellValue(0, 32701));
         }
     }
 }

@@ -16,6 +16,8 @@ public class Sample04Tests
             Assert.Equal(215000, grid.get_CellValue(0, 5));
             Assert.Equal(30000, grid.get_CellValue(0, 11));
             Assert.Equal(185000, grid.get_CellValue(0, 32701));
+            grid.set_CellText(0, 1, "250000");
+            Assert.Equal(235000, grid.get_CellValue(0, 32701));
         }
     }
 }

@@ -111,7 +111,7 @@ namespace Sample04 {
                     a = CheckFinite(a + this.PerfectGrid1.get_CellValue(e.row, (short)r));
                 }
                 this.PerfectGrid1.set_CellValue(e.row, (short)11, a);
-            } else if (e.col == 11) {
+            } else if ((e.col == 5) || (e.col == 11)) {
                 this.PerfectGrid1.set_CellValue(e.row, (short)32701, CheckFinite(this.PerfectGrid1.get_CellValue(e.row, (short)5) - this.PerfectGrid1.get_CellValue(e.row, (short)11)));
             }
         }
