@@ -278,9 +278,10 @@ namespace PG2VS
 			} else {
 				cmnDlg.Filter = "Array (AxPerfectGridArray.vb)|AxPerfectGridArray.vb";
 			}
-			cmnDlg.ShowDialog();
-			foreach (string strName in cmnDlg.FileNames) {
-				lstFiles.Items.Add(strName);
+			if (cmnDlg.ShowDialog() == DialogResult.OK) {
+				foreach (string strName in cmnDlg.FileNames) {
+					lstFiles.Items.Add(strName);
+				}
 			}
 			// The file list and selection may have changed, so the button states are recomputed.
 			CheckDeleteAndExecuteBtn();
@@ -290,12 +291,11 @@ namespace PG2VS
 		{
 			short intL;
 			if (lstFiles.SelectedItems.Count != 0) {
-				for (intL = 0; intL <= checked(lstFiles.Items.Count - 1); intL = checked((short)(intL + 1))) {
+				for (intL = checked((short)(lstFiles.Items.Count - 1)); intL >= 0; intL = checked((short)(intL - 1))) {
 					if (lstFiles.GetSelected(intL)) {
-						// Removing an item shifts the later indices down, so the scan restarts
-						// from 0 (the loop step turns -1 into 0) until no selected item is left.
+						// The scan runs from the last item to the first, so a removal moves no
+						// index that is still to be read.
 						lstFiles.Items.RemoveAt(intL);
-						intL = -1;
 					}
 				}
 			}

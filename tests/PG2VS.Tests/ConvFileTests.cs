@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System;
 using System.Windows.Forms;
@@ -69,5 +70,19 @@ public class ConvFileTests
 			"Friend WithEvents Grids As Comrade.PerfectGrid.AxPerfectGridArray\n" +
 			"Dim x As Integer\n", result.Replace("\r\n", "\n"));
 		Assert.Equal(2, ConvCount(form));
+	}
+
+	[Fact]
+	public void DeleteRemovesEverySelectedFileAndNoOther()
+	{
+		using (Form form = NewForm())
+		{
+			ListBox list = (ListBox)Form1.GetProperty("lstFiles").GetValue(form);
+			list.Items.AddRange(new object[] { "a", "b", "c", "d", "e" });
+			list.SetSelected(0, true);
+			list.SetSelected(2, true);
+			Form1.GetMethod("btnDelete_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+			Assert.Equal(new[] { "b", "d", "e" }, list.Items.Cast<string>());
+		}
 	}
 }
