@@ -228,6 +228,19 @@ namespace PGRID2Lib
             return Count;
         }
 
+        public short RemoveItems(short Index, short Count)
+        {
+            if (Index < 0 || Count <= 0 || Index + Count > items) return 0;
+            foreach (var key in values.Keys.Where(k => (k.Item1.StartsWith("Cell") || k.Item1.StartsWith("Row")) && k.Item2 >= Index && k.Item2 < FooterRow).OrderBy(k => k.Item2).ToList())
+            {
+                if (key.Item2 >= Index + Count) values[(key.Item1, key.Item2 - Count, key.Item3)] = values[key];
+                values.Remove(key);
+            }
+            items -= Count;
+            view.Sync();
+            return Count;
+        }
+
         public short LoadFile(string Path, short Index)
         {
             string[] lines = File.ReadAllLines(Path, Encoding.UTF8);

@@ -76,8 +76,8 @@ namespace PGRID2Lib {
             try {
                 // The count is read before anything is removed. So when _len3 is 1 below, the
                 // helper being removed was the only one left for any event kind, not only the last
-                // SavingItem handler.
-                int _len3 = m_aEventSinkHelpers.Count;
+                // SavingItem handler. With no handler subscribed the list is null and counts as 0.
+                int _len3 = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int _ix5 = 0;
                 for (
                 ; (_ix5 < _len3); 
@@ -148,7 +148,7 @@ namespace PGRID2Lib {
         public void remove_RemovingItem(_DPGridEvents_RemovingItemEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int _len3 = m_aEventSinkHelpers.Count;
+                int _len3 = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int _ix5 = 0;
                 for (
                 ; (_ix5 < _len3); 
@@ -202,7 +202,7 @@ namespace PGRID2Lib {
         public void remove_AddingItem(_DPGridEvents_AddingItemEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int _len3 = m_aEventSinkHelpers.Count;
+                int _len3 = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int _ix5 = 0;
                 for (
                 ; (_ix5 < _len3); 
@@ -256,7 +256,7 @@ namespace PGRID2Lib {
         public void remove_ColWidthChanged(_DPGridEvents_ColWidthChangedEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int _len3 = m_aEventSinkHelpers.Count;
+                int _len3 = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int _ix5 = 0;
                 for (
                 ; (_ix5 < _len3); 
@@ -310,7 +310,7 @@ namespace PGRID2Lib {
         public void remove_RowHeightChanged(_DPGridEvents_RowHeightChangedEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int _len3 = m_aEventSinkHelpers.Count;
+                int _len3 = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int _ix5 = 0;
                 for (
                 ; (_ix5 < _len3); 
@@ -364,7 +364,7 @@ namespace PGRID2Lib {
         public void remove_RowMoved(_DPGridEvents_RowMovedEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int _len3 = m_aEventSinkHelpers.Count;
+                int _len3 = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int _ix5 = 0;
                 for (
                 ; (_ix5 < _len3); 
@@ -417,7 +417,7 @@ namespace PGRID2Lib {
         public void remove_ColMoved(_DPGridEvents_ColMovedEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int _len3 = m_aEventSinkHelpers.Count;
+                int _len3 = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int _ix5 = 0;
                 for (
                 ; (_ix5 < _len3); 
@@ -470,7 +470,7 @@ namespace PGRID2Lib {
         public void remove_ChangeSel(_DPGridEvents_ChangeSelEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int _len3 = m_aEventSinkHelpers.Count;
+                int _len3 = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int _ix5 = 0;
                 for (
                 ; (_ix5 < _len3); 
@@ -523,7 +523,7 @@ namespace PGRID2Lib {
         public void remove_OutOfRange(_DPGridEvents_OutOfRangeEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int _len3 = m_aEventSinkHelpers.Count;
+                int _len3 = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int _ix5 = 0;
                 for (
                 ; (_ix5 < _len3); 
@@ -576,7 +576,7 @@ namespace PGRID2Lib {
         public void remove_OverMaxLength(_DPGridEvents_OverMaxLengthEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int _len3 = m_aEventSinkHelpers.Count;
+                int _len3 = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int _ix5 = 0;
                 for (
                 ; (_ix5 < _len3); 
@@ -630,7 +630,7 @@ namespace PGRID2Lib {
         public void remove_ExitKey(_DPGridEvents_ExitKeyEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int _len3 = m_aEventSinkHelpers.Count;
+                int _len3 = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int _ix5 = 0;
                 for (
                 ; (_ix5 < _len3); 
@@ -684,7 +684,7 @@ namespace PGRID2Lib {
         public void remove_Scroll(_DPGridEvents_ScrollEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int _len3 = m_aEventSinkHelpers.Count;
+                int _len3 = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int _ix5 = 0;
                 for (
                 ; (_ix5 < _len3); 
@@ -737,7 +737,7 @@ namespace PGRID2Lib {
         public void remove_ChangeValue(_DPGridEvents_ChangeValueEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int _len3 = m_aEventSinkHelpers.Count;
+                int _len3 = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int _ix5 = 0;
                 for (
                 ; (_ix5 < _len3); 
@@ -790,7 +790,7 @@ namespace PGRID2Lib {
         public void remove_ChangeText(_DPGridEvents_ChangeTextEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int _len3 = m_aEventSinkHelpers.Count;
+                int _len3 = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int _ix5 = 0;
                 for (
                 ; (_ix5 < _len3); 
@@ -844,7 +844,7 @@ namespace PGRID2Lib {
         public void remove_CellClick(_DPGridEvents_CellClickEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int _len3 = m_aEventSinkHelpers.Count;
+                int _len3 = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int _ix5 = 0;
                 for (
                 ; (_ix5 < _len3); 
@@ -896,7 +896,7 @@ namespace PGRID2Lib {
         public void remove_NonFixedWidthChanged(_DPGridEvents_NonFixedWidthChangedEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int _len3 = m_aEventSinkHelpers.Count;
+                int _len3 = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int _ix5 = 0;
                 for (
                 ; (_ix5 < _len3); 
@@ -950,7 +950,7 @@ namespace PGRID2Lib {
         public void remove_NonFixedHeightChanged(_DPGridEvents_NonFixedHeightChangedEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int _len3 = m_aEventSinkHelpers.Count;
+                int _len3 = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int _ix5 = 0;
                 for (
                 ; (_ix5 < _len3); 
@@ -1004,7 +1004,7 @@ namespace PGRID2Lib {
         public void remove_CellThruStopped(_DPGridEvents_CellThruStoppedEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int _len3 = m_aEventSinkHelpers.Count;
+                int _len3 = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int _ix5 = 0;
                 for (
                 ; (_ix5 < _len3); 
@@ -1056,7 +1056,7 @@ namespace PGRID2Lib {
         public void remove_CellThruStarted(_DPGridEvents_CellThruStartedEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int _len3 = m_aEventSinkHelpers.Count;
+                int _len3 = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int _ix5 = 0;
                 for (
                 ; (_ix5 < _len3); 
@@ -1109,7 +1109,7 @@ namespace PGRID2Lib {
         public void remove_CellLostFocus(_DPGridEvents_CellLostFocusEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int _len3 = m_aEventSinkHelpers.Count;
+                int _len3 = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int _ix5 = 0;
                 for (
                 ; (_ix5 < _len3); 
@@ -1162,7 +1162,7 @@ namespace PGRID2Lib {
         public void remove_CellGotFocus(_DPGridEvents_CellGotFocusEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int _len3 = m_aEventSinkHelpers.Count;
+                int _len3 = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int _ix5 = 0;
                 for (
                 ; (_ix5 < _len3); 
@@ -1214,7 +1214,7 @@ namespace PGRID2Lib {
         public void remove_MouseUp(_DPGridEvents_MouseUpEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int _len3 = m_aEventSinkHelpers.Count;
+                int _len3 = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int _ix5 = 0;
                 for (
                 ; (_ix5 < _len3); 
@@ -1268,7 +1268,7 @@ namespace PGRID2Lib {
         public void remove_MouseMove(_DPGridEvents_MouseMoveEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int _len3 = m_aEventSinkHelpers.Count;
+                int _len3 = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int _ix5 = 0;
                 for (
                 ; (_ix5 < _len3); 
@@ -1321,7 +1321,7 @@ namespace PGRID2Lib {
         public void remove_MouseDown(_DPGridEvents_MouseDownEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int _len3 = m_aEventSinkHelpers.Count;
+                int _len3 = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int _ix5 = 0;
                 for (
                 ; (_ix5 < _len3); 
@@ -1373,7 +1373,7 @@ namespace PGRID2Lib {
         public void remove_KeyUp(_DPGridEvents_KeyUpEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int _len3 = m_aEventSinkHelpers.Count;
+                int _len3 = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int _ix5 = 0;
                 for (
                 ; (_ix5 < _len3); 
@@ -1425,7 +1425,7 @@ namespace PGRID2Lib {
         public void remove_KeyPress(_DPGridEvents_KeyPressEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int _len3 = m_aEventSinkHelpers.Count;
+                int _len3 = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int _ix5 = 0;
                 for (
                 ; (_ix5 < _len3); 
@@ -1477,7 +1477,7 @@ namespace PGRID2Lib {
         public void remove_KeyDown(_DPGridEvents_KeyDownEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int _len3 = m_aEventSinkHelpers.Count;
+                int _len3 = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int _ix5 = 0;
                 for (
                 ; (_ix5 < _len3); 
@@ -1530,7 +1530,7 @@ namespace PGRID2Lib {
         public void remove_Error(_DPGridEvents_ErrorEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int _len3 = m_aEventSinkHelpers.Count;
+                int _len3 = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int _ix5 = 0;
                 for (
                 ; (_ix5 < _len3); 
@@ -1582,7 +1582,7 @@ namespace PGRID2Lib {
         public void remove_DblClick(_DPGridEvents_DblClickEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int _len3 = m_aEventSinkHelpers.Count;
+                int _len3 = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int _ix5 = 0;
                 for (
                 ; (_ix5 < _len3); 
@@ -1635,7 +1635,7 @@ namespace PGRID2Lib {
         public void remove_Click(_DPGridEvents_ClickEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int _len3 = m_aEventSinkHelpers.Count;
+                int _len3 = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int _ix5 = 0;
                 for (
                 ; (_ix5 < _len3); 

@@ -411,8 +411,11 @@ namespace PG2VS
 				xmldoc.PreserveWhitespace = true;
 				xmldoc.XmlResolver = null;
 				StreamReader streamreader = new StreamReader(fileName, System.Text.Encoding.Default);
-				xmldoc.Load(streamreader);
-				streamreader.Close();
+				try {
+					xmldoc.Load(streamreader);
+				} finally {
+					streamreader.Close();
+				}
 				// The comparison is case-sensitive, so only a lowercase ".user" extension takes
 				// the ReferencePath route; every other file has its References rewritten.
 				if (Operators.CompareString(Path.GetExtension(fileName), ".user", false) == 0) {

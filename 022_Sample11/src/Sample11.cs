@@ -229,7 +229,8 @@ namespace Sample11
 		{
 			// Only colVolume is filled below. Sales, term totals and footers come from
 			// PerfectGrid1_ChangeValue, which relies on the grid raising ChangeValue for each
-			// value written.
+			// value written. The rows of an earlier load are removed first.
+			PerfectGrid1.RemoveItems(0, PerfectGrid1.Items);
 			PerfectGrid1.AddItems(0, (short)(numTerm * numArea * 2));
 
 			for ( short i = 0; i < numArea; i++ ) {

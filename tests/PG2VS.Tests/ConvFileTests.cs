@@ -85,4 +85,21 @@ public class ConvFileTests
 			Assert.Equal(new[] { "b", "d", "e" }, list.Items.Cast<string>());
 		}
 	}
+
+	[Fact]
+	public void CancelledDialogAddsNoFile()
+	{
+		using (Form form = NewForm())
+		{
+			ListBox list = (ListBox)Form1.GetProperty("lstFiles").GetValue(form);
+			OpenFileDialog dialog = (OpenFileDialog)Form1.GetProperty("cmnDlg", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+			// An earlier pick stays in the dialog; this time the user cancels it.
+			dialog.FileName = Path.Combine(Path.GetTempPath(), "earlier.vbproj");
+			Timer cancel = new Timer { Interval = 500 };
+			cancel.Tick += (s, e) => { cancel.Stop(); Application.OpenForms[Application.OpenForms.Count - 1].Close(); };
+			cancel.Start();
+			Form1.GetMethod("btnAppend_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+			Assert.Empty(list.Items);
+		}
+	}
 }

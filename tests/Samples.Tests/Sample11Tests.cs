@@ -14,6 +14,11 @@ public class Sample11Tests
             Assert.Equal(383200, grid.get_CellValue(0, 5));
             Assert.Equal(2522, grid.get_CellValue(32701, 3));
             Assert.Equal(8494400, grid.get_CellValue(32701, 5));
+            // A second load replaces the rows instead of adding to them.
+            form.Command1.PerformClick();
+            Assert.Equal(28, grid.Items);
+            Assert.Equal(2522, grid.get_CellValue(32701, 3));
+            Assert.Equal(8494400, grid.get_CellValue(32701, 5));
         }
     }
 }

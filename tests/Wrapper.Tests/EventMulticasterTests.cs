@@ -32,5 +32,15 @@ namespace Wrapper.Tests
                 Assert.Equal(PGRID2Lib.Action.pgact_Yes, action);
             }
         }
+
+        [Fact]
+        public void RemovingAHandlerThatWasNeverAddedChangesNothing()
+        {
+            // The provider is internal to the interop library, so it is reached by reflection.
+            var provider = typeof(PGRID2Lib.IGridDual).Assembly.GetType("PGRID2Lib._DPGridEvents_EventProvider");
+            var instance = System.Activator.CreateInstance(provider, new object[] { null });
+            PGRID2Lib._DPGridEvents_ClickEventHandler handler = () => { };
+            provider.GetMethod("remove_Click").Invoke(instance, new object[] { handler });
+        }
     }
 }
