@@ -1,7 +1,7 @@
 // Stand-in for the ActiveX control host (System.Windows.Forms.AxHost). Mono's AxHost hosts
 // nothing off Windows, so this one creates the stand-in control whose class carries the CLSID,
 // shows its window inside itself and joins the wrapper's event sink to it. It holds only what
-// the wrapper in 001_AxPGRID2Lib uses.
+// the wrapper in AxPGRID2Lib uses.
 namespace AxPGRID2Lib
 {
     using System;

@@ -1,7 +1,7 @@
-// Stands in for the grid's installer, as far as 019_PG2VS needs it: the installer wrote the
+// Stands in for the grid's installer, as far as PG2VS needs it: the installer wrote the
 // install folder to HKCU\Software\COMRADE\PerfectGrid\PG2 (InstallPath) and put the wrapper
 // assemblies in its OCX subfolder. This writes that key (into Mono's registry) and fills
-// OCX with the wrapper built by 001_AxPGRID2Lib. It records an install location only.
+// OCX with the wrapper built by AxPGRID2Lib. It records an install location only.
 using System;
 using System.IO;
 using Microsoft.Win32;
@@ -13,11 +13,11 @@ static class PG2VSSetup
 		// The install folder is this program's own output folder, inside the checkout.
 		string installPath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar);
 		string root = installPath;
-		while (root != null && !Directory.Exists(Path.Combine(root, "001_AxPGRID2Lib")))
+		while (root != null && !Directory.Exists(Path.Combine(root, "AxPGRID2Lib")))
 			root = Path.GetDirectoryName(root);
-		string wrapperDir = root == null ? null : Path.Combine(root, "001_AxPGRID2Lib", "bin", "Debug", "net48");
+		string wrapperDir = root == null ? null : Path.Combine(root, "AxPGRID2Lib", "bin", "Debug", "net48");
 		if (wrapperDir == null || !File.Exists(Path.Combine(wrapperDir, "AxInterop.PGRID2Lib.dll"))) {
-			Console.Error.WriteLine("The wrapper is not built: build 001_AxPGRID2Lib first.");
+			Console.Error.WriteLine("The wrapper is not built: build AxPGRID2Lib first.");
 			return 1;
 		}
 		string ocx = Path.Combine(installPath, "OCX");
