@@ -307,15 +307,15 @@ namespace PG2VS
 			RegistryKey rkPg2;
 			rkPg2 = Registry.CurrentUser;
 			
-			short intTemp;
+			short intLeft;
 			// -1000 means no position was saved; only Left is tested before both values are
 			// applied.
-			intTemp = (short)(Conversion.Val(Interaction.GetSetting(Assembly.GetExecutingAssembly().GetName().Name, "Settings", "Left", (-1000).ToString())));
-			short intTemp2;
-			intTemp2 = (short)(Conversion.Val(Interaction.GetSetting(Assembly.GetExecutingAssembly().GetName().Name, "Settings", "Top", (-1000).ToString())));
-			if (intTemp >= 0) {
-				this.Left = intTemp;
-				this.Top = intTemp2;
+			intLeft = (short)(Conversion.Val(Interaction.GetSetting(Assembly.GetExecutingAssembly().GetName().Name, "Settings", "Left", (-1000).ToString())));
+			short intTop;
+			intTop = (short)(Conversion.Val(Interaction.GetSetting(Assembly.GetExecutingAssembly().GetName().Name, "Settings", "Top", (-1000).ToString())));
+			if (intLeft >= 0) {
+				this.Left = intLeft;
+				this.Top = intTop;
 			}
 			
 			rkPg2 = rkPg2.OpenSubKey(@"Software\COMRADE\PerfectGrid\PG2");
@@ -446,8 +446,7 @@ namespace PG2VS
 					// gives -1, so nothing is printed and the file is left empty.
 					intI = checked(intI - 1);
 					int intJ = 0;
-					int forEndCounter0 = intI;
-					for (intJ = 0; intJ <= forEndCounter0; intJ++)
+					for (intJ = 0; intJ <= intI; intJ++)
 					{
 						FileSystem.PrintLine(1, wrkLine[intJ]);
 					}
@@ -559,7 +558,6 @@ namespace PG2VS
 		
 		private string ConvLine(ref string orgText)
 		{
-			string strRet;
 			string strWork;
 			strWork = orgText;
 			string strRep;
@@ -576,8 +574,7 @@ namespace PG2VS
 				convCount = checked(convCount + 1);
 				strWork = strRep;
 			}
-			strRet = strWork;
-			return strRet;
+			return strWork;
 		}
 		#endregion
 	}

@@ -157,7 +157,7 @@ public class Sample02 : Form
 				TotalAmount = 0;
 				for (short Row = 0; Row < PerfectGrid1.Items; Row++)
 				{
-					TotalAmount = TotalAmount + PerfectGrid1.get_CellValue((short) Row, 6);
+					TotalAmount = TotalAmount + PerfectGrid1.get_CellValue(Row, 6);
 				}
 				PerfectGrid1.set_CellValue(32701, 6, TotalAmount);
 				PerfectGrid1.set_CellValue(32701, 7, TotalAmount * 1.05);

@@ -51,7 +51,7 @@ public class Sample04: System.Windows.Forms.Form
         // 
         this.PerfectGrid1.Location = new System.Drawing.Point(24, 24);
         this.PerfectGrid1.Name = "PerfectGrid1";
-        ((AxPGRID2Lib.AxHost)(this.PerfectGrid1)).OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("PerfectGrid1.OcxState")));
+        this.PerfectGrid1.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("PerfectGrid1.OcxState")));
         this.PerfectGrid1.Size = new System.Drawing.Size(665, 409);
         this.PerfectGrid1.TabIndex = 1;
 
@@ -139,29 +139,29 @@ public class Sample04: System.Windows.Forms.Form
     private void PerfectGrid1_ChangeValue(System.Object eventSender, AxPGRID2Lib._DPGridEvents_ChangeValueEvent eventArgs)
     {
         short i = 0;
-        double h = 0;
+        double total = 0;
         if (eventArgs.col >= 1 && eventArgs.col <= 4)
         {
-            h = 0;
+            total = 0;
             // Column 4 has no caption but is still summed. Example: 200000, 10000, 5000 and 0 give
             // 215000 in column 5.
             for (i = 1; i <= 4; i++)
             {
-                h += PerfectGrid1.get_CellValue(eventArgs.row, i);
+                total += PerfectGrid1.get_CellValue(eventArgs.row, i);
             }
 
-            PerfectGrid1.set_CellValue(eventArgs.row, 5, h);
+            PerfectGrid1.set_CellValue(eventArgs.row, 5, total);
         }
         else if (eventArgs.col >= 6 && eventArgs.col <= 10)
         {
-            h = 0;
+            total = 0;
             // Column 10 is uncaptioned yet counted too, and the sum lands in column 11.
             for (i = 6; i <= 10; i++)
             {
-                h += PerfectGrid1.get_CellValue(eventArgs.row, i);
+                total += PerfectGrid1.get_CellValue(eventArgs.row, i);
             }
 
-            PerfectGrid1.set_CellValue(eventArgs.row, 11, h);
+            PerfectGrid1.set_CellValue(eventArgs.row, 11, total);
         }
         else if (eventArgs.col == 5 || eventArgs.col == 11)
         {

@@ -95,7 +95,7 @@ namespace Sample05
 			// PerfectGrid Columns
 			this.PerfectGrid1.set_ColBorderWidth(0, 0);
 			this.PerfectGrid1.set_ColWidth(0, 80);
-			this.PerfectGrid1.set_ColAlignmentH(0, (AlignmentH)AlignmentH.pgah_Left);
+			this.PerfectGrid1.set_ColAlignmentH(0, AlignmentH.pgah_Left);
 
 			this.PerfectGrid1.set_ColBorderWidth(1, 0);
 			this.PerfectGrid1.set_ColWidth(1, 50);
@@ -103,7 +103,7 @@ namespace Sample05
 
 			this.PerfectGrid1.set_ColBorderWidth(2, 0);
 			this.PerfectGrid1.set_ColWidth(2, 200);
-			this.PerfectGrid1.set_ColAlignmentH(2, (AlignmentH)AlignmentH.pgah_Left);
+			this.PerfectGrid1.set_ColAlignmentH(2, AlignmentH.pgah_Left);
 			
 			this.PerfectGrid1.set_ColWidth(3, 50);
 			this.PerfectGrid1.set_ColFormatString(3, "mm.dd");
@@ -138,7 +138,7 @@ namespace Sample05
 				this.PerfectGrid1.get_ColWidth(1) +
 				this.PerfectGrid1.get_ColWidth(2) +
 				this.PerfectGrid1.get_ColWidth(3)));
-			this.PerfectGrid1.set_ColAlignmentH(7, (AlignmentH)AlignmentH.pgah_Left);
+			this.PerfectGrid1.set_ColAlignmentH(7, AlignmentH.pgah_Left);
 				
 			this.PerfectGrid1.set_ColStyle(8, ColStyle.pgcs_Label);
 			// Columns 8 to 10 copy their settings from columns 4 to 6, so those must be configured
@@ -170,7 +170,7 @@ namespace Sample05
 			this.PerfectGrid1.set_ColSepStepStyle(10, this.PerfectGrid1.get_ColSepStepStyle(6));
 			this.PerfectGrid1.set_ColMagValue(10, this.PerfectGrid1.get_ColMagValue(6));
 
-			this.PerfectGrid1.set_ColExitMode(9, (MoveMode)MoveMode.pgmm_RowRel_ColAbs);
+			this.PerfectGrid1.set_ColExitMode(9, MoveMode.pgmm_RowRel_ColAbs);
 			this.PerfectGrid1.set_ColExitCol(9, 0);
 			this.PerfectGrid1.set_ColExitRow(9, 1);
 
@@ -217,7 +217,7 @@ namespace Sample05
 		private void PerfectGrid1_ChangeValue(object sender, AxPGRID2Lib._DPGridEvents_ChangeValueEvent eventArgs) 
 		{
 			short i;
-			double ld;
+			double sum;
 			short lMaxRowRef = (short)(this.PerfectGrid1.Items - 1);
 
 			// Data rows run from 0 to below 32700; the header is row -1 and the footer rows are
@@ -227,34 +227,34 @@ namespace Sample05
 				if (eventArgs.col == 4 || eventArgs.col == 5) 
 				{
 					// Amount is quantity times unit price, e.g. 1 × 75500 = 75500.
-					this.PerfectGrid1.set_CellValue(eventArgs.row, 6, (double)this.PerfectGrid1.get_CellValue(eventArgs.row, 4) * (double)this.PerfectGrid1.get_CellValue(eventArgs.row, 5));
+					this.PerfectGrid1.set_CellValue(eventArgs.row, 6, this.PerfectGrid1.get_CellValue(eventArgs.row, 4) * this.PerfectGrid1.get_CellValue(eventArgs.row, 5));
 				} 
 				else if (eventArgs.col == 6 || eventArgs.col == 9) 
 				{
 					// Tax rate is a percentage, e.g. 75500 × 3 / 100 = 2265.
-					this.PerfectGrid1.set_CellValue(eventArgs.row, 10, (double)this.PerfectGrid1.get_CellValue(eventArgs.row, 6) *  (double)this.PerfectGrid1.get_CellValue(eventArgs.row, 9) / 100);
+					this.PerfectGrid1.set_CellValue(eventArgs.row, 10, this.PerfectGrid1.get_CellValue(eventArgs.row, 6) *  this.PerfectGrid1.get_CellValue(eventArgs.row, 9) / 100);
 				}
 
 				// Totals are summed over every item up to lMaxRowRef, blank rows included.
 				if (eventArgs.col == 6) 
 				{
-					ld = 0;
+					sum = 0;
 					for (i = 0; i <= lMaxRowRef; i++) 
 					{
-						ld = ld + (double)this.PerfectGrid1.get_CellValue(i, 6);
+						sum = sum + this.PerfectGrid1.get_CellValue(i, 6);
 					}
-					this.PerfectGrid1.set_CellValue(32701,6, ld);
+					this.PerfectGrid1.set_CellValue(32701,6, sum);
 				} 
 				else if (eventArgs.col == 10) 
 				{
-					ld = 0;
+					sum = 0;
 					for (i = 0; i <= lMaxRowRef; i++) 
 					{
-						ld = ld + (double)this.PerfectGrid1.get_CellValue(i, 10);
+						sum = sum + this.PerfectGrid1.get_CellValue(i, 10);
 					}
 					// All three totals sit in column 6 of the footer, so the tax total goes there
 					// rather than in column 10.
-					this.PerfectGrid1.set_CellValue(32702,6, ld);
+					this.PerfectGrid1.set_CellValue(32702,6, sum);
 				}
 			} 
 			else 
@@ -265,7 +265,7 @@ namespace Sample05
 					{
 						// Tax-included total is pre-tax plus tax; five seeded rows give 377500 +
 						// 11325 = 388825.
-						this.PerfectGrid1.set_CellValue(32703,6, (double)this.PerfectGrid1.get_CellValue(32701, 6) + (double)this.PerfectGrid1.get_CellValue(32702, 6));
+						this.PerfectGrid1.set_CellValue(32703,6, this.PerfectGrid1.get_CellValue(32701, 6) + this.PerfectGrid1.get_CellValue(32702, 6));
 					}
 				}
 			}

@@ -196,17 +196,17 @@ namespace Sample11
 
 			PerfectGrid1.set_RowBackColor(rowFooter, System.Drawing.Color.Yellow);	
 			
-			PerfectGrid1.set_CellColSpan(rowFooter, 0, 3);		   
-			PerfectGrid1.set_CellText(rowFooter, 0, "合　計");
+			PerfectGrid1.set_CellColSpan(rowFooter, colArea, 3);		   
+			PerfectGrid1.set_CellText(rowFooter, colArea, "合　計");
 			PerfectGrid1.set_CellAlignmentH(rowFooter, 1, PGRID2Lib.AlignmentH.pgah_Center);
 
-			PerfectGrid1.set_CellText(rowHeader, 0, "地区");
-			PerfectGrid1.set_CellText(rowHeader, 1, "期");
-			PerfectGrid1.set_CellText(rowHeader, 2, "分類");
-			PerfectGrid1.set_CellText(rowHeader, 3, "販売本数");
-			PerfectGrid1.set_CellText(rowHeader, 4, "売上");
-			PerfectGrid1.set_CellText(rowHeader, 5, "総額");
-			PerfectGrid1.set_CellText(rowHeader, 6, "昨年比");
+			PerfectGrid1.set_CellText(rowHeader, colArea, "地区");
+			PerfectGrid1.set_CellText(rowHeader, colTerm, "期");
+			PerfectGrid1.set_CellText(rowHeader, colItem, "分類");
+			PerfectGrid1.set_CellText(rowHeader, colVolume, "販売本数");
+			PerfectGrid1.set_CellText(rowHeader, colSubTotal, "売上");
+			PerfectGrid1.set_CellText(rowHeader, colTotal, "総額");
+			PerfectGrid1.set_CellText(rowHeader, colStatus, "昨年比");
 
 			PerfectGrid1.set_ColStyle(colArea, PGRID2Lib.ColStyle.pgcs_Label);
 			PerfectGrid1.set_ColStyle(colTerm, PGRID2Lib.ColStyle.pgcs_Label);
