@@ -13,21 +13,21 @@ namespace Sample10
 	{
 		[ComVisibleAttribute(false)]
 		[CLSCompliantAttribute(false)]
-		public class j : TFormInfo
+		public class MetaClass : TFormInfo
 		{
-			public new static j r;
+			public new static MetaClass Instance;
 			
-			public j() { FInstanceTypeHandle = typeof(TWinForm3).TypeHandle; }
+			public MetaClass() { FInstanceTypeHandle = typeof(TWinForm3).TypeHandle; }
 			
-			static j()
+			static MetaClass()
 			{
-				r = new j();
-				// Storing r first means it exists before TWinForm3's static constructor runs,
+				Instance = new MetaClass();
+				// Storing Instance first means it exists before TWinForm3's static constructor runs,
 				// which in turn runs the Unit static constructors.
 				RuntimeHelpers.RunClassConstructor(typeof(TWinForm3).TypeHandle);
 			}
 			
-			public virtual Object __n44d8890f883820620ec58307() { return new TWinForm3(); }
+			public virtual Object CreateInstance() { return new TWinForm3(); }
 		}
 
 		private AxPGRID2Lib.AxPerfectGrid PerfectGrid1;
@@ -70,28 +70,28 @@ namespace Sample10
             PerfectGrid1.AlignmentH = PGRID2Lib.AlignmentH.pgah_Center;
             // Columns without their own width use 80, so the grid totals 140 + 80 + 200 + 80 × 3 =
             // 660 pixels, inside the control's width of 681.
-            PerfectGrid1.DefWidth = (short)80;
-            PerfectGrid1.ExitCol = (short)1;
+            PerfectGrid1.DefWidth = 80;
+            PerfectGrid1.ExitCol = 1;
             PerfectGrid1.FormatString = @"\#,##0;@";
 
             // 禁則区切り設定
             PerfectGrid1.SepAlwaysDraw = true;
-            PerfectGrid1.SepStart = (short)2;
+            PerfectGrid1.SepStart = 2;
             PerfectGrid1.SepStartColor = System.Drawing.Color.FromArgb(255, 192, 192);
             PerfectGrid1.SepStartStyle = PGRID2Lib.LineStyle.pgls_Solid;
-            PerfectGrid1.SepStep = (short)3;
+            PerfectGrid1.SepStep = 3;
             PerfectGrid1.SepStepColor = System.Drawing.Color.FromArgb(192, 192, 255);
             PerfectGrid1.SepStepStyle = PGRID2Lib.LineStyle.pgls_Dot;
 
             // 罫線
             PerfectGrid1.VertBorder = PGRID2Lib.LineStyle.pgls_Solid;
-            PerfectGrid1.VertBorderWidth = (short)2;
+            PerfectGrid1.VertBorderWidth = 2;
 
             // 列幅
-            PerfectGrid1.set_ColWidth(0, (short)140);
+            PerfectGrid1.set_ColWidth(0, 140);
             // 列0 (日付列)
 
-            PerfectGrid1.set_ColWidth(2, (short)200);
+            PerfectGrid1.set_ColWidth(2, 200);
             // 列2 (摘要 列)
 
 
@@ -123,11 +123,11 @@ namespace Sample10
 
 
             // EnterKey に対する動作
-            PerfectGrid1.set_ColExitCol(5, (short)0);
+            PerfectGrid1.set_ColExitCol(5, 0);
             PerfectGrid1.set_ColExitMode(5, PGRID2Lib.MoveMode.pgmm_RowRel_ColAbs);
             // This overrides the grid-wide ExitCol of 1, so Enter in the last column goes down one
             // row and back to column 0.
-            PerfectGrid1.set_ColExitRow(5, (short)1);
+            PerfectGrid1.set_ColExitRow(5, 1);
             // 列5  (差引残高 列)
 
 

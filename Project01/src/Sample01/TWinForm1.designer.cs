@@ -42,13 +42,13 @@ namespace Sample01
                 if ((e.col == 3) || (e.col == 4))
                 {
                     this.PerfectGrid1.set_CellValue(e.row, 5, CheckFinite(this.PerfectGrid1.get_CellValue(e.row, 3) * this.PerfectGrid1.get_CellValue(e.row, 4)));
-                    double num = 0.0;
-                    int num2 = this.PerfectGrid1.Items - 1;
-                    for (int i = 0; i <= num2; i++)
+                    double total = 0.0;
+                    int lastRow = this.PerfectGrid1.Items - 1;
+                    for (int i = 0; i <= lastRow; i++)
                     {
-                        num = CheckFinite(num + this.PerfectGrid1.get_CellValue((short) i, 5));
+                        total = CheckFinite(total + this.PerfectGrid1.get_CellValue((short) i, 5));
                     }
-                    this.PerfectGrid1.set_CellValue(32701, 5, num);
+                    this.PerfectGrid1.set_CellValue(32701, 5, total);
                 }
             }
         }

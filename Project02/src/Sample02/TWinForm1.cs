@@ -104,8 +104,8 @@ namespace Sample02
 			/// <summary>
 			/// 金額列(７、８列目)はクリックできない
 			/// </summary>
-			this.PerfectGrid1.set_ColStyle(6, 0);
-			this.PerfectGrid1.set_ColStyle(7, 0);
+			this.PerfectGrid1.set_ColStyle(6, PGRID2Lib.ColStyle.pgcs_Label);
+			this.PerfectGrid1.set_ColStyle(7, PGRID2Lib.ColStyle.pgcs_Label);
 			
 			/// <summary>
 			/// 単価列(5列目)で改行コードを入力したら行を追加する
@@ -187,7 +187,7 @@ namespace Sample02
 						// Every row from 0 to Items-1 is summed, blank rows included. Inside
 						// checked, the (short) cast throws OverflowException once a row index
 						// passes 32767.
-						for (int i = 0, loopTo1 = this.PerfectGrid1.Items - 1; i <= loopTo1; i++)
+						for (int i = 0, lastRow = this.PerfectGrid1.Items - 1; i <= lastRow; i++)
 							tmp += this.PerfectGrid1.get_CellValue((short)i, 6);
 					}
 					this.PerfectGrid1.set_CellValue(32701, 6, tmp);

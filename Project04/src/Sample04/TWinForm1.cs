@@ -13,16 +13,16 @@ namespace Sample04 {
             PerfectGrid1 = new AxPGRID2Lib.AxPerfectGrid();
             ((System.ComponentModel.ISupportInitialize)(PerfectGrid1)).BeginInit();
             this.SuspendLayout();
-            (PerfectGrid1 as Control).Location = new System.Drawing.Point(24, 24);
-            (PerfectGrid1 as Control).Name = "PerfectGrid1";
-            (PerfectGrid1 as AxPGRID2Lib.AxPerfectGrid).OcxState = resources.GetObject("PerfectGrid1.OcxState") as System.Windows.Forms.AxHost.State;
-            (PerfectGrid1 as Control).Size = new System.Drawing.Size(665, 409);
-            (PerfectGrid1 as Control).TabIndex = 0;
+            PerfectGrid1.Location = new System.Drawing.Point(24, 24);
+            PerfectGrid1.Name = "PerfectGrid1";
+            PerfectGrid1.OcxState = resources.GetObject("PerfectGrid1.OcxState") as System.Windows.Forms.AxHost.State;
+            PerfectGrid1.Size = new System.Drawing.Size(665, 409);
+            PerfectGrid1.TabIndex = 0;
             PerfectGrid1.ChangeValue += new AxPGRID2Lib._DPGridEvents_ChangeValueEventHandler(PerfectGrid1_ChangeValue);
             PerfectGrid1.CellGotFocus += new AxPGRID2Lib._DPGridEvents_CellGotFocusEventHandler(PerfectGrid1_CellGotFocus);
             this.AutoScaleBaseSize = new System.Drawing.Size(5, 12);
             this.ClientSize = new System.Drawing.Size(811, 463);
-            this.Controls.Add((System.Windows.Forms.Control)(PerfectGrid1));
+            this.Controls.Add(PerfectGrid1);
             this.Name = "TWinForm1";
             this.Text = "Sample04";
             this.Load += new System.EventHandler(this.TWinForm1_Load);
@@ -38,47 +38,47 @@ namespace Sample04 {
         private void TWinForm1_Load(System.Object sender, System.EventArgs e) {
             this.PerfectGrid1.AlignmentH = PGRID2Lib.AlignmentH.pgah_Left;
             this.PerfectGrid1.BorderColor = Color.Gray;
-            this.PerfectGrid1.DefWidth = (short)80;
-            this.PerfectGrid1.ExitCol = (short)1;
+            this.PerfectGrid1.DefWidth = 80;
+            this.PerfectGrid1.ExitCol = 1;
             this.PerfectGrid1.FormatString = "0　;[赤]0△;@";
             this.PerfectGrid1.SepAlwaysDraw = true;
-            this.PerfectGrid1.SepStart = (short)2;
-            this.PerfectGrid1.SepStep = (short)3;
+            this.PerfectGrid1.SepStart = 2;
+            this.PerfectGrid1.SepStep = 3;
             this.PerfectGrid1.SepStartColor = Color.FromArgb(255, 192, 192);
             this.PerfectGrid1.SepStepColor = Color.FromArgb(192, 192, 255);
             this.PerfectGrid1.SepStartStyle = PGRID2Lib.LineStyle.pgls_Solid;
             this.PerfectGrid1.SepStepStyle = PGRID2Lib.LineStyle.pgls_Dot;
-            this.PerfectGrid1.set_ColStyle((short)5, PGRID2Lib.ColStyle.pgcs_Label);
-            this.PerfectGrid1.set_ColStyle((short)11, PGRID2Lib.ColStyle.pgcs_Label);
-            this.PerfectGrid1.set_ColWidth((short)0, (short)120);
-            this.PerfectGrid1.set_ColAlignmentH((short)0, PGRID2Lib.AlignmentH.pgah_Inherit);
-            this.PerfectGrid1.set_ColSepStart((short)0, (short)0);
-            this.PerfectGrid1.set_ColSepStep((short)0, (short)0);
-            this.PerfectGrid1.set_ColBorder((short)5, PGRID2Lib.LineStyle.pgls_Solid);
-            this.PerfectGrid1.set_ColBorderWidth((short)5, (short)2);
+            this.PerfectGrid1.set_ColStyle(5, PGRID2Lib.ColStyle.pgcs_Label);
+            this.PerfectGrid1.set_ColStyle(11, PGRID2Lib.ColStyle.pgcs_Label);
+            this.PerfectGrid1.set_ColWidth(0, 120);
+            this.PerfectGrid1.set_ColAlignmentH(0, PGRID2Lib.AlignmentH.pgah_Inherit);
+            this.PerfectGrid1.set_ColSepStart(0, 0);
+            this.PerfectGrid1.set_ColSepStep(0, 0);
+            this.PerfectGrid1.set_ColBorder(5, PGRID2Lib.LineStyle.pgls_Solid);
+            this.PerfectGrid1.set_ColBorderWidth(5, 2);
             // 32701 is the net-pay column. It appears again in the heading and in ChangeValue.
-            this.PerfectGrid1.set_ColBorderColor((short)32701, 0u);
-            this.PerfectGrid1.set_ColBorderWidth((short)32701, (short)2);
+            this.PerfectGrid1.set_ColBorderColor(32701, 0u);
+            this.PerfectGrid1.set_ColBorderWidth(32701, 2);
             // Column 10 gets its own exit settings, which override the grid-wide ExitCol of 1.
-            this.PerfectGrid1.set_ColExitMode((short)10, PGRID2Lib.MoveMode.pgmm_RowRel_ColAbs);
-            this.PerfectGrid1.set_ColExitCol((short)10, (short)3);
-            this.PerfectGrid1.set_ColExitRow((short)10, (short)1);
-            this.PerfectGrid1.set_CellText((short)-1, (short)0, "　　氏　　名");
-            this.PerfectGrid1.set_CellText((short)-1, (short)1, "基本給　");
-            this.PerfectGrid1.set_CellText((short)-1, (short)2, "○○手当　");
-            this.PerfectGrid1.set_CellText((short)-1, (short)3, "××手当　");
-            this.PerfectGrid1.set_CellText((short)-1, (short)5, "支給額計　");
+            this.PerfectGrid1.set_ColExitMode(10, PGRID2Lib.MoveMode.pgmm_RowRel_ColAbs);
+            this.PerfectGrid1.set_ColExitCol(10, 3);
+            this.PerfectGrid1.set_ColExitRow(10, 1);
+            this.PerfectGrid1.set_CellText(-1, 0, "　　氏　　名");
+            this.PerfectGrid1.set_CellText(-1, 1, "基本給　");
+            this.PerfectGrid1.set_CellText(-1, 2, "○○手当　");
+            this.PerfectGrid1.set_CellText(-1, 3, "××手当　");
+            this.PerfectGrid1.set_CellText(-1, 5, "支給額計　");
             // Color.FromArgb(int).ToArgb() returns the same int, so the grid receives 16711680
             // unchanged.
-            this.PerfectGrid1.set_CellForeColor((short)-1, (short)5, (uint) Color.FromArgb(16711680).ToArgb());
-            this.PerfectGrid1.set_CellText((short)-1, (short)6, "健康保険料　");
-            this.PerfectGrid1.set_CellText((short)-1, (short)7, "厚生年金　");
-            this.PerfectGrid1.set_CellText((short)-1, (short)8, "雇用保険料　");
-            this.PerfectGrid1.set_CellText((short)-1, (short)9, "所得税　");
-            this.PerfectGrid1.set_CellText((short)-1, (short)11, "控除額計　");
-            this.PerfectGrid1.set_CellForeColor((short)-1, (short)11, (uint) Color.FromArgb(16711680).ToArgb());
-            this.PerfectGrid1.set_CellText((short)-1, (short)32701, "差引支給額　");
-            this.PerfectGrid1.AddItems((short)0, (short)100);
+            this.PerfectGrid1.set_CellForeColor(-1, 5, (uint) Color.FromArgb(16711680).ToArgb());
+            this.PerfectGrid1.set_CellText(-1, 6, "健康保険料　");
+            this.PerfectGrid1.set_CellText(-1, 7, "厚生年金　");
+            this.PerfectGrid1.set_CellText(-1, 8, "雇用保険料　");
+            this.PerfectGrid1.set_CellText(-1, 9, "所得税　");
+            this.PerfectGrid1.set_CellText(-1, 11, "控除額計　");
+            this.PerfectGrid1.set_CellForeColor(-1, 11, (uint) Color.FromArgb(16711680).ToArgb());
+            this.PerfectGrid1.set_CellText(-1, 32701, "差引支給額　");
+            this.PerfectGrid1.AddItems(0, 100);
         }
 
         /// <summary>
@@ -93,26 +93,26 @@ namespace Sample04 {
         }
 
         private void PerfectGrid1_ChangeValue(System.Object sender, AxPGRID2Lib._DPGridEvents_ChangeValueEvent e) {
-            int r;
-            Double a;
+            int col;
+            Double sum;
             // Columns 4 and 10 have no heading but still count toward the totals. For example,
             // 300000 + 20000 + 10000 + 0 puts 330000 in column 5.
             if ((e.col >= 1) && (e.col <= 4)) {
-                a = 0.0;
-                for (r = 1; r <= 4; r++) {
+                sum = 0.0;
+                for (col = 1; col <= 4; col++) {
                     // The check runs after each addition. If it throws, column 5 keeps its old
                     // value.
-                    a = CheckFinite(a + this.PerfectGrid1.get_CellValue(e.row, (short)r));
+                    sum = CheckFinite(sum + this.PerfectGrid1.get_CellValue(e.row, (short)col));
                 }
-                this.PerfectGrid1.set_CellValue(e.row, (short)5, a);
+                this.PerfectGrid1.set_CellValue(e.row, 5, sum);
             } else if ((e.col >= 6) && (e.col <= 10)) {
-                a = 0.0;
-                for (r = 6; r <= 10; r++) {
-                    a = CheckFinite(a + this.PerfectGrid1.get_CellValue(e.row, (short)r));
+                sum = 0.0;
+                for (col = 6; col <= 10; col++) {
+                    sum = CheckFinite(sum + this.PerfectGrid1.get_CellValue(e.row, (short)col));
                 }
-                this.PerfectGrid1.set_CellValue(e.row, (short)11, a);
+                this.PerfectGrid1.set_CellValue(e.row, 11, sum);
             } else if ((e.col == 5) || (e.col == 11)) {
-                this.PerfectGrid1.set_CellValue(e.row, (short)32701, CheckFinite(this.PerfectGrid1.get_CellValue(e.row, (short)5) - this.PerfectGrid1.get_CellValue(e.row, (short)11)));
+                this.PerfectGrid1.set_CellValue(e.row, 32701, CheckFinite(this.PerfectGrid1.get_CellValue(e.row, 5) - this.PerfectGrid1.get_CellValue(e.row, 11)));
             }
         }
 
@@ -120,7 +120,7 @@ namespace Sample04 {
             // When focus lands on column 10, the last deduction input, column 11 is passed to
             // VisibleCol.
             if (e.col == 10) {
-                this.PerfectGrid1.VisibleCol((short)11);
+                this.PerfectGrid1.VisibleCol(11);
             }
         }
 

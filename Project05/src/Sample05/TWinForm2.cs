@@ -65,12 +65,12 @@ namespace Sample05
         /// </summary>
         private void PerfectGrid1_ChangeValue(object sender, _DPGridEvents_ChangeValueEvent e)
         {
-            short num9;
-            double num10;
-            double num11;
+            short firstRow;
+            double amountTotal;
+            double taxTotal;
             // Index of the last data row. With no items it is -1, so both sums below stay 0 and 0
             // is written.
-            short num = (short) (this.PerfectGrid1.Items - 1);
+            short lastRow = (short) (this.PerfectGrid1.Items - 1);
             // The header (-1) and the summary rows take this branch. Only the two subtotal rows
             // feed the grand total; the data branch never writes row 0x7FBF itself.
             if ((e.row < 0) || (e.row >= 0x7fbc))
@@ -80,7 +80,7 @@ namespace Sample05
                     if ((e.row == 0x7fbd) || (e.row == 0x7fbe))
                     {
                         // Example: 75500 + 2265 writes 77765.
-                        this.PerfectGrid1.set_CellValue((short) 0x7fbf, (short) 6, CheckFinite(this.PerfectGrid1.get_CellValue((short) 0x7fbd, (short) 6) + this.PerfectGrid1.get_CellValue((short) 0x7fbe, (short) 6)));
+                        this.PerfectGrid1.set_CellValue(0x7fbf, 6, CheckFinite(this.PerfectGrid1.get_CellValue(0x7fbd, 6) + this.PerfectGrid1.get_CellValue(0x7fbe, 6)));
                     }
                 }
             }
@@ -89,58 +89,58 @@ namespace Sample05
                 // Amount = quantity × unit price, e.g. 1 × 75500 = 75500.
                 if ((e.col == 4) || (e.col == 5))
                 {
-                    this.PerfectGrid1.set_CellValue(e.row, (short) 6, CheckFinite(this.PerfectGrid1.get_CellValue(e.row, (short) 4) * this.PerfectGrid1.get_CellValue(e.row, (short) 5)));
+                    this.PerfectGrid1.set_CellValue(e.row, 6, CheckFinite(this.PerfectGrid1.get_CellValue(e.row, 4) * this.PerfectGrid1.get_CellValue(e.row, 5)));
                 }
                 else if ((e.col == 6) || (e.col == 9))
                 {
                     // The tax rate is a percent: 75500 × 3 / 100 = 2265.
-                    this.PerfectGrid1.set_CellValue(e.row, (short) 10, CheckFinite((this.PerfectGrid1.get_CellValue(e.row, (short) 6) * this.PerfectGrid1.get_CellValue(e.row, (short) 9)) / 100.0));
+                    this.PerfectGrid1.set_CellValue(e.row, 10, CheckFinite((this.PerfectGrid1.get_CellValue(e.row, 6) * this.PerfectGrid1.get_CellValue(e.row, 9)) / 100.0));
                 }
                 // A separate if, not else-if, so an amount change both refreshes this row's tax
                 // and re-totals the amounts.
                 if (e.col == 6)
                 {
-                    num10 = 0.0;
-                    num9 = 0;
-                    short num2 = num;
-                    short num3 = num9;
-                    short index = num3;
-                    if (num2 >= num3)
+                    amountTotal = 0.0;
+                    firstRow = 0;
+                    short endRow = lastRow;
+                    short startRow = firstRow;
+                    short row = startRow;
+                    if (endRow >= startRow)
                     {
-                        // The bound is made exclusive so the do-while covers rows 0 through num
+                        // The bound is made exclusive so the do-while covers rows 0 through lastRow
                         // inclusive.
-                        num2 = (short) (num2 + 1);
+                        endRow = (short) (endRow + 1);
                         do
                         {
                             // Every data row is summed, not just the edited one. Each partial sum
                             // is checked, so the stored total is finite.
-                            num10 = CheckFinite(num10 + this.PerfectGrid1.get_CellValue(index, (short) 6));
-                            index = (short) (index + 1);
+                            amountTotal = CheckFinite(amountTotal + this.PerfectGrid1.get_CellValue(row, 6));
+                            row = (short) (row + 1);
                         }
-                        while (index != num2);
+                        while (row != endRow);
                     }
-                    this.PerfectGrid1.set_CellValue((short) 0x7fbd, (short) 6, num10);
+                    this.PerfectGrid1.set_CellValue(0x7fbd, 6, amountTotal);
                 }
                 else if (e.col == 10)
                 {
-                    num11 = 0.0;
-                    num9 = 0;
-                    short num6 = num;
-                    short num7 = num9;
-                    short num8 = num7;
-                    if (num6 >= num7)
+                    taxTotal = 0.0;
+                    firstRow = 0;
+                    short endRow = lastRow;
+                    short startRow = firstRow;
+                    short row = startRow;
+                    if (endRow >= startRow)
                     {
-                        num6 = (short) (num6 + 1);
+                        endRow = (short) (endRow + 1);
                         do
                         {
-                            num11 = CheckFinite(num11 + this.PerfectGrid1.get_CellValue(num8, (short) 10));
-                            num8 = (short) (num8 + 1);
+                            taxTotal = CheckFinite(taxTotal + this.PerfectGrid1.get_CellValue(row, 10));
+                            row = (short) (row + 1);
                         }
-                        while (num8 != num6);
+                        while (row != endRow);
                     }
                     // The tax total goes in column 6 of its summary row, not column 10, so all
                     // three totals line up under the amount column.
-                    this.PerfectGrid1.set_CellValue((short) 0x7fbe, (short) 6, num11);
+                    this.PerfectGrid1.set_CellValue(0x7fbe, 6, taxTotal);
                 }
             }
         }

@@ -45,40 +45,40 @@ namespace Sample06
         {
             PerfectGrid1.AlignmentH = PGRID2Lib.AlignmentH.pgah_Right;
             // Columns 2 to 4 have no explicit width below, so they use this one.
-            PerfectGrid1.DefWidth = (short)(80);
-            PerfectGrid1.ExitCol = (short)(1);
+            PerfectGrid1.DefWidth = 80;
+            PerfectGrid1.ExitCol = 1;
             // Sections are positive;negative;text, so negative amounts use the red one.
             PerfectGrid1.FormatString = "0　;[赤]0△;@";
             PerfectGrid1.SepAlwaysDraw = true;
-            PerfectGrid1.SepStart = (short)(2);
-            PerfectGrid1.SepStep = (short)(3);
+            PerfectGrid1.SepStart = 2;
+            PerfectGrid1.SepStep = 3;
             PerfectGrid1.SepStartColor = Color.FromArgb(255, 192, 192);
             PerfectGrid1.SepStepColor = Color.FromArgb(192, 192, 255);
             PerfectGrid1.SepStartStyle = PGRID2Lib.LineStyle.pgls_Solid;
             PerfectGrid1.SepStepStyle = PGRID2Lib.LineStyle.pgls_Dot;
             PerfectGrid1.VertBorder = PGRID2Lib.LineStyle.pgls_Solid;
-            PerfectGrid1.VertBorderWidth = (short)(2);
+            PerfectGrid1.VertBorderWidth = 2;
             // Index -1 is the heading column; in set_CellText below, row -1 is the heading row.
-            PerfectGrid1.set_ColWidth((short)(-1), (short)(20));
-            PerfectGrid1.set_ColWidth((short)(0), (short)(40));
-            PerfectGrid1.set_ColWidth((short)(1), (short)(200));
-            PerfectGrid1.set_ColAlignmentH((short)(1), PGRID2Lib.AlignmentH.pgah_Left);
-            PerfectGrid1.set_ColFormatString((short)(0), "MMDD");
-            PerfectGrid1.set_ColSepStartColor((short)(0), 0xffc0c0);
-            PerfectGrid1.set_ColSepStartColor((short)(1), 0xffc0c0);
+            PerfectGrid1.set_ColWidth(-1, 20);
+            PerfectGrid1.set_ColWidth(0, 40);
+            PerfectGrid1.set_ColWidth(1, 200);
+            PerfectGrid1.set_ColAlignmentH(1, PGRID2Lib.AlignmentH.pgah_Left);
+            PerfectGrid1.set_ColFormatString(0, "MMDD");
+            PerfectGrid1.set_ColSepStartColor(0, 0xffc0c0);
+            PerfectGrid1.set_ColSepStartColor(1, 0xffc0c0);
             // Step separators are turned off for the date and description columns.
-            PerfectGrid1.set_ColSepStep((short)(0), (short)(0));
-            PerfectGrid1.set_ColSepStep((short)(1), (short)(0));
+            PerfectGrid1.set_ColSepStep(0, 0);
+            PerfectGrid1.set_ColSepStep(1, 0);
             // Leaving column 4 moves input to column 0 one row down.
-            PerfectGrid1.set_ColExitMode((short)(4), PGRID2Lib.MoveMode.pgmm_RowRel_ColAbs);
-            PerfectGrid1.set_ColExitCol((short)(4), (short)(0));
-            PerfectGrid1.set_ColExitRow((short)(4), (short)(1));
-            PerfectGrid1.set_CellText((short)(-1), (short)(0), "月 日");
-            PerfectGrid1.set_CellText((short)(-1), (short)(1), "　　　　摘　　　　要");
-            PerfectGrid1.set_CellText((short)(-1), (short)(2), "収入金額　 ");
-            PerfectGrid1.set_CellText((short)(-1), (short)(3), "支払金額　 ");
-            PerfectGrid1.set_CellText((short)(-1), (short)(4), "差引残高　 ");
-            PerfectGrid1.AddItems((short)(0), (short)(100));
+            PerfectGrid1.set_ColExitMode(4, PGRID2Lib.MoveMode.pgmm_RowRel_ColAbs);
+            PerfectGrid1.set_ColExitCol(4, 0);
+            PerfectGrid1.set_ColExitRow(4, 1);
+            PerfectGrid1.set_CellText(-1, 0, "月 日");
+            PerfectGrid1.set_CellText(-1, 1, "　　　　摘　　　　要");
+            PerfectGrid1.set_CellText(-1, 2, "収入金額　 ");
+            PerfectGrid1.set_CellText(-1, 3, "支払金額　 ");
+            PerfectGrid1.set_CellText(-1, 4, "差引残高　 ");
+            PerfectGrid1.AddItems(0, 100);
         }
         #endregion
 

@@ -60,16 +60,16 @@ namespace Sample07
 
 		[ComVisible(false)]
 		[CLSCompliant(false)]
-		public class j : TFormInfo
+		public class MetaClass : TFormInfo
 		{
-			public static j r = new j();
+			public static MetaClass Instance = new MetaClass();
 
-			public j()
+			public MetaClass()
 			{
 				FInstanceTypeHandle = typeof(TWinForm5).TypeHandle;
 			}
 			
-			public virtual Object __n44d8890f883820620ec58307() { return new TWinForm5(); }
+			public virtual Object CreateInstance() { return new TWinForm5(); }
 		}
 
 		public TWinForm5()

@@ -103,16 +103,16 @@ public class TWinForm1 : Form
 
   private void PerfectGrid1_ChangeValue(object sender, AxPGRID2Lib._DPGridEvents_ChangeValueEvent e)
   {
-    double z;
+    double balance;
     if (e.col == 8 || e.col == 10)
     {
       // Column 12 is always column 8 minus column 10 for the edited row, e.g. 30 in and 12 out
       // gives 18. Edits to any other column leave column 12 alone.
-      z = PerfectGrid1.get_CellValue(e.row, 8) - PerfectGrid1.get_CellValue(e.row, 10);
+      balance = PerfectGrid1.get_CellValue(e.row, 8) - PerfectGrid1.get_CellValue(e.row, 10);
       // A NaN or infinite difference raises OverflowException instead of being written into column
       // 12.
-      if (double.IsNaN(z) || double.IsInfinity(z)) throw new System.OverflowException();
-      PerfectGrid1.set_CellValue(e.row, 12, z);
+      if (double.IsNaN(balance) || double.IsInfinity(balance)) throw new System.OverflowException();
+      PerfectGrid1.set_CellValue(e.row, 12, balance);
     }
   }
 
@@ -125,24 +125,24 @@ public class TWinForm1 : Form
 
   [CLSCompliant(false)]
   [ComVisible(false)]
-  public class j : TFormInfo
+  public class MetaClass : TFormInfo
   {
-    public static j r;
+    public static MetaClass Instance;
 
-    public j()
+    public MetaClass()
     {
       FInstanceTypeHandle = typeof(TWinForm1).TypeHandle;
     }
 
-    static j()
+    static MetaClass()
     {
-      r = new j();
+      Instance = new MetaClass();
       // This makes TWinForm1's static constructor, and through it Unit's, run before the first
       // instance is created.
       RuntimeHelpers.RunClassConstructor(typeof(TWinForm1).TypeHandle);
     }
 
-    public virtual object __n44d8890f883820620ec58307()
+    public virtual object CreateInstance()
     {
       return new TWinForm1();
     }

@@ -50,17 +50,13 @@ namespace Sample09
 			this.PerfectGrid1.SepAlwaysDraw = true;
 			this.PerfectGrid1.SepStart = 2;
 			this.PerfectGrid1.SepStep = 3;
-			this.PerfectGrid1.SepStartColor = System.Drawing.Color.FromArgb(((int)(((byte)(192))))
-                , ((int)(((byte)(192))))
-                , ((int)(((byte)(255)))));
-			this.PerfectGrid1.SepStepColor = System.Drawing.Color.FromArgb(((int)(((byte)(255))))
-                , ((int)(((byte)(192))))
-                , ((int)(((byte)(192)))));
+			this.PerfectGrid1.SepStartColor = System.Drawing.Color.FromArgb(192, 192, 255);
+			this.PerfectGrid1.SepStepColor = System.Drawing.Color.FromArgb(255, 192, 192);
 			this.PerfectGrid1.SepStartStyle = PGRID2Lib.LineStyle.pgls_Dot;
 			this.PerfectGrid1.SepStepStyle = PGRID2Lib.LineStyle.pgls_Dot;
 			this.PerfectGrid1.VertBorder = PGRID2Lib.LineStyle.pgls_Dot;
 			this.PerfectGrid1.VertBorderWidth = 2;
-			this.PerfectGrid1.set_ColWidth(((short)(System.Convert.ToInt32((System.Convert.ToInt32(0) - 1)))), 20);
+			this.PerfectGrid1.set_ColWidth(-1, 20);
 			this.PerfectGrid1.set_ColWidth(0, 40);
 			this.PerfectGrid1.set_ColWidth(1, 200);
 			this.PerfectGrid1.set_ColWidth(4, 85);
@@ -79,12 +75,12 @@ namespace Sample09
 			this.PerfectGrid1.set_ColExitMode(2, PGRID2Lib.MoveMode.pgmm_RowRel_ColAbs);
 			this.PerfectGrid1.set_ColExitCol(2, 0);
 			this.PerfectGrid1.set_ColExitRow(2, 1);
-			// The computed index is always -1. It is the row used for the column captions.
-			this.PerfectGrid1.set_CellText(((short)(System.Convert.ToInt32((System.Convert.ToInt32(0) - 1)))), 0, "月 日");
-			this.PerfectGrid1.set_CellText(((short)(System.Convert.ToInt32((System.Convert.ToInt32(0) - 1)))), 1, "　　　　摘　　　　要");
-			this.PerfectGrid1.set_CellText(((short)(System.Convert.ToInt32((System.Convert.ToInt32(0) - 1)))), 2, "税抜金額　");
-			this.PerfectGrid1.set_CellText(((short)(System.Convert.ToInt32((System.Convert.ToInt32(0) - 1)))), 3, "消費税額　");
-			this.PerfectGrid1.set_CellText(((short)(System.Convert.ToInt32((System.Convert.ToInt32(0) - 1)))), 4, "税込合計　 ");
+			// Row -1 is the row used for the column captions.
+			this.PerfectGrid1.set_CellText(-1, 0, "月 日");
+			this.PerfectGrid1.set_CellText(-1, 1, "　　　　摘　　　　要");
+			this.PerfectGrid1.set_CellText(-1, 2, "税抜金額　");
+			this.PerfectGrid1.set_CellText(-1, 3, "消費税額　");
+			this.PerfectGrid1.set_CellText(-1, 4, "税込合計　 ");
 			// Each AddItems call uses the text set just before it. Emptying it before the last
 			// call leaves those rows blank.
 			this.PerfectGrid1.TextAtAddItem = "7/28,ダミーデータ,1000";
@@ -124,7 +120,7 @@ namespace Sample09
 		protected override void Dispose(bool Disposing)
 		{
 			// Nothing shown ever assigns Components, so it can be null here.
-			if (Disposing && ((object)Components != null))
+			if (Disposing && (Components != null))
 			{
 				Components.Dispose();
 			}

@@ -188,8 +188,8 @@ namespace Sample12
 			for(i=2;i<=98;i+=4)
 			{
 				//2行おきに色を黄色
-				PerfectGrid1.set_RowBackColor(i,((uint)(0xffffc0u)));
-				PerfectGrid1.set_RowBackColor((short)(i+1),((uint)(0xffffc0u)));
+				PerfectGrid1.set_RowBackColor(i,0xffffc0u);
+				PerfectGrid1.set_RowBackColor((short)(i+1),0xffffc0u);
 			}
 		}
 

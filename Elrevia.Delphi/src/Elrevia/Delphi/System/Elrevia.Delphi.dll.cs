@@ -15,10 +15,10 @@ namespace Elrevia.Delphi.System
         static Unit()
         {
             // Row 0 is for normal years and row 1 for leap years, so MonthDays[1][1] is 29.
-            ushort[][] numArray = new ushort[2][];
-            numArray[0] = new ushort[] { 31, 28, 31, 30, 31, 30, 31, 31, 30, 31, 30, 31 };
-            numArray[1] = new ushort[] { 31, 29, 31, 30, 31, 30, 31, 31, 30, 31, 30, 31 };
-            MonthDays = numArray;
+            ushort[][] monthDays = new ushort[2][];
+            monthDays[0] = new ushort[] { 31, 28, 31, 30, 31, 30, 31, 31, 30, 31, 30, 31 };
+            monthDays[1] = new ushort[] { 31, 29, 31, 30, 31, 30, 31, 31, 30, 31, 30, 31 };
+            MonthDays = monthDays;
             RandSeed = 0;
             TraditionalClassNames = false;
             ProxySystemSupport = null;
@@ -129,12 +129,12 @@ namespace Elrevia.Delphi.System
 
         public static int Length([In] string Dest)
         {
-            int num = 0;
+            int length = 0;
             if (Dest != null)
             {
-                num = Dest.Length;
+                length = Dest.Length;
             }
-            return num;
+            return length;
         }
 
         /// <summary>
@@ -143,27 +143,27 @@ namespace Elrevia.Delphi.System
         /// </summary>
         public static int Compare([In] string L, [In] string R)
         {
-            int num = Length(L);
-            int num2 = Length(R);
+            int lengthL = Length(L);
+            int lengthR = Length(R);
             int i;
-            for (i = 1; (i <= num) && (i <= num2); i++)
+            for (i = 1; (i <= lengthL) && (i <= lengthR); i++)
             {
-                char ch = L[i - 1];
-                char ch2 = R[i - 1];
-                if (ch != ch2)
+                char charL = L[i - 1];
+                char charR = R[i - 1];
+                if (charL != charR)
                 {
-                    if (ch < ch2)
+                    if (charL < charR)
                     {
                         return -1;
                     }
                     return 1;
                 }
             }
-            if (i <= num)
+            if (i <= lengthL)
             {
                 return 1;
             }
-            if (i <= num2)
+            if (i <= lengthR)
             {
                 return -1;
             }
