@@ -527,7 +527,7 @@ namespace AxPGRID2Lib
             // The control returns a COM picture, and AxHost wraps it as a Windows Forms Image. The
             // setter instead takes a stdole.StdPicture, so an Image cannot be handed straight back
             // to set_ColMouseIcon.
-            return ((Image)(AxHost.GetPictureFromIPicture(this.ocx.get_ColMouseIcon(col))));
+            return AxHost.GetPictureFromIPicture(this.ocx.get_ColMouseIcon(col));
         }
 
         /// <summary>
@@ -727,7 +727,7 @@ namespace AxPGRID2Lib
             // The COM picture from the control is converted to an Image here.
             // set_CellPictureByName takes a StdPicture rather than an Image, so reads and writes
             // use different types.
-            return ((Image)(AxHost.GetPictureFromIPicture(this.ocx.get_CellPictureByName(row, colName))));
+            return AxHost.GetPictureFromIPicture(this.ocx.get_CellPictureByName(row, colName));
         }
 
         /// <summary>
@@ -891,7 +891,7 @@ namespace AxPGRID2Lib
             }
             // This is the same picture conversion as the ByName variant. Only the column lookup
             // differs: a column ID here, a column name there.
-            return ((Image)(AxHost.GetPictureFromIPicture(this.ocx.get_CellPictureByID(row, colID))));
+            return AxHost.GetPictureFromIPicture(this.ocx.get_CellPictureByID(row, colID));
         }
 
         /// <summary>
@@ -1064,7 +1064,7 @@ namespace AxPGRID2Lib
             // The control hands back the colour as an OLE colour value, and it is converted to a
             // Color here, so reads and writes are not symmetric. The setter takes the raw uint,
             // which means a Color has to be turned into an OLE colour before it is passed in.
-            return ((Color)(AxHost.GetColorFromOleColor(this.ocx.get_ColSepStepColor(col))));
+            return AxHost.GetColorFromOleColor(this.ocx.get_ColSepStepColor(col));
         }
 
         /// <summary>
@@ -1103,7 +1103,7 @@ namespace AxPGRID2Lib
             }
             // The same conversion as for the step colour applies here. The getter returns a Color,
             // while set_ColSepStartColor expects the OLE colour as a uint.
-            return ((Color)(AxHost.GetColorFromOleColor(this.ocx.get_ColSepStartColor(col))));
+            return AxHost.GetColorFromOleColor(this.ocx.get_ColSepStartColor(col));
         }
 
         /// <summary>

@@ -36,8 +36,7 @@ namespace AxPGRID2Lib {
 
         /// <summary>
         /// The control stores colours as an unsigned 32-bit OLE colour, so both accessors convert
-        /// through the AxHost helpers; the setter casts the helper's result to uint because the COM
-        /// property is declared as UInt32 rather than the signed type the helper returns.
+        /// through the AxHost helpers.
         /// </summary>
         [BindableAttribute(BindableSupport.Yes)]
         [DispIdAttribute(104)]
@@ -59,7 +58,7 @@ namespace AxPGRID2Lib {
                 }
                 // Any alpha in the Color is not carried by the OLE colour, so a translucent value
                 // is stored as whatever the helper maps it to.
-                this.ocx.OddRowBorderColor = ((uint)(GetOleColorFromColor(value)));
+                this.ocx.OddRowBorderColor = GetOleColorFromColor(value);
             }
         }
 
@@ -115,7 +114,7 @@ namespace AxPGRID2Lib {
                 }
                 // Each read converts again, so a caller that wants to keep the result should hold
                 // on to it rather than read it repeatedly in a paint loop.
-                return ((System.Drawing.Font)(GetFontFromIFont(this.ocx.OddRowFont)));
+                return GetFontFromIFont(this.ocx.OddRowFont);
             }
             set {
                 if ((this.ocx == null)) {
@@ -169,7 +168,7 @@ namespace AxPGRID2Lib {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("FixedBackColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.FixedBackColor = ((uint)(GetOleColorFromColor(value)));
+                this.ocx.FixedBackColor = GetOleColorFromColor(value);
             }
         }
 
@@ -188,7 +187,7 @@ namespace AxPGRID2Lib {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("FixedForeColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.FixedForeColor = ((uint)(GetOleColorFromColor(value)));
+                this.ocx.FixedForeColor = GetOleColorFromColor(value);
             }
         }
 
@@ -225,7 +224,7 @@ namespace AxPGRID2Lib {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("FixedBorderColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.FixedBorderColor = ((uint)(GetOleColorFromColor(value)));
+                this.ocx.FixedBorderColor = GetOleColorFromColor(value);
             }
         }
 
@@ -266,7 +265,7 @@ namespace AxPGRID2Lib {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("FixedBorderDarkColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.FixedBorderDarkColor = ((uint)(GetOleColorFromColor(value)));
+                this.ocx.FixedBorderDarkColor = GetOleColorFromColor(value);
             }
         }
 
@@ -343,7 +342,7 @@ namespace AxPGRID2Lib {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("VoidAreaColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.VoidAreaColor = ((uint)(GetOleColorFromColor(value)));
+                this.ocx.VoidAreaColor = GetOleColorFromColor(value);
             }
         }
 
@@ -366,7 +365,7 @@ namespace AxPGRID2Lib {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("FixedSelBackColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.FixedSelBackColor = ((uint)(GetOleColorFromColor(value)));
+                this.ocx.FixedSelBackColor = GetOleColorFromColor(value);
             }
         }
 
@@ -385,7 +384,7 @@ namespace AxPGRID2Lib {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("FixedSelForeColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.FixedSelForeColor = ((uint)(GetOleColorFromColor(value)));
+                this.ocx.FixedSelForeColor = GetOleColorFromColor(value);
             }
         }
 
@@ -404,7 +403,7 @@ namespace AxPGRID2Lib {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("FixedSelBorderColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.FixedSelBorderColor = ((uint)(GetOleColorFromColor(value)));
+                this.ocx.FixedSelBorderColor = GetOleColorFromColor(value);
             }
         }
 
@@ -423,7 +422,7 @@ namespace AxPGRID2Lib {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("FixedSelBorderDarkColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.FixedSelBorderDarkColor = ((uint)(GetOleColorFromColor(value)));
+                this.ocx.FixedSelBorderDarkColor = GetOleColorFromColor(value);
             }
         }
 
@@ -594,7 +593,7 @@ namespace AxPGRID2Lib {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("FixedFont", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Font)(GetFontFromIFont(this.ocx.FixedFont)));
+                return GetFontFromIFont(this.ocx.FixedFont);
             }
             set {
                 if ((this.ocx == null)) {

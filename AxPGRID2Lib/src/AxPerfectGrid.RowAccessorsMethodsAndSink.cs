@@ -189,7 +189,7 @@ namespace AxPGRID2Lib
 			{
 				throw new InvalidActiveXStateException("get_RowFont", ActiveXInvokeKind.MethodInvoke);
 			}
-			return GetFontFromIFont((object)ocx.get_RowFont(row));
+			return GetFontFromIFont(ocx.get_RowFont(row));
 		}
 
 		public virtual void set_RowHeight(short row, short pVal)
@@ -447,7 +447,7 @@ namespace AxPGRID2Lib
 			try
 			{
 				eventMulticaster = new AxPerfectGridEventMulticaster(this);
-				cookie = new ConnectionPointCookie((object)ocx, (object)eventMulticaster, typeof(_DPGridEvents));
+				cookie = new ConnectionPointCookie(ocx, eventMulticaster, typeof(_DPGridEvents));
 			}
 			catch (Exception)
 			{
@@ -490,241 +490,241 @@ namespace AxPGRID2Lib
 		/// </summary>
 		internal void RaiseOnSavingItem(object sender, _DPGridEvents_SavingItemEvent e)
 		{
-			if (a != null)
+			if (savingItem != null)
 			{
-				a(sender, e);
+				savingItem(sender, e);
 			}
 		}
 
 		internal void RaiseOnRemovingItem(object sender, _DPGridEvents_RemovingItemEvent e)
 		{
-			if (b != null)
+			if (removingItem != null)
 			{
-				b(sender, e);
+				removingItem(sender, e);
 			}
 		}
 
 		internal void RaiseOnAddingItem(object sender, _DPGridEvents_AddingItemEvent e)
 		{
-			if (c != null)
+			if (addingItem != null)
 			{
-				c(sender, e);
+				addingItem(sender, e);
 			}
 		}
 
 		internal void RaiseOnColWidthChanged(object sender, _DPGridEvents_ColWidthChangedEvent e)
 		{
-			if (d != null)
+			if (colWidthChanged != null)
 			{
-				d(sender, e);
+				colWidthChanged(sender, e);
 			}
 		}
 
 		internal void RaiseOnRowHeightChanged(object sender, _DPGridEvents_RowHeightChangedEvent e)
 		{
-			if (f != null)
+			if (rowHeightChanged != null)
 			{
-				f(sender, e);
+				rowHeightChanged(sender, e);
 			}
 		}
 
 		internal void RaiseOnRowMoved(object sender, _DPGridEvents_RowMovedEvent e)
 		{
-			if (g != null)
+			if (rowMoved != null)
 			{
-				g(sender, e);
+				rowMoved(sender, e);
 			}
 		}
 
 		internal void RaiseOnColMoved(object sender, _DPGridEvents_ColMovedEvent e)
 		{
-			if (h != null)
+			if (colMoved != null)
 			{
-				h(sender, e);
+				colMoved(sender, e);
 			}
 		}
 
 		internal void RaiseOnChangeSel(object sender, System.EventArgs e)
 		{
-			if (i != null)
+			if (changeSel != null)
 			{
-				i(sender, e);
+				changeSel(sender, e);
 			}
 		}
 
 		internal void RaiseOnOutOfRange(object sender, _DPGridEvents_OutOfRangeEvent e)
 		{
-			if (j != null)
+			if (outOfRange != null)
 			{
-				j(sender, e);
+				outOfRange(sender, e);
 			}
 		}
 
 		internal void RaiseOnOverMaxLength(object sender, _DPGridEvents_OverMaxLengthEvent e)
 		{
-			if (k != null)
+			if (overMaxLength != null)
 			{
-				k(sender, e);
+				overMaxLength(sender, e);
 			}
 		}
 
 		internal void RaiseOnExitKey(object sender, _DPGridEvents_ExitKeyEvent e)
 		{
-			if (l != null)
+			if (exitKey != null)
 			{
-				l(sender, e);
+				exitKey(sender, e);
 			}
 		}
 
 		internal void RaiseOnScroll(object sender, System.EventArgs e)
 		{
-			if (m != null)
+			if (scroll != null)
 			{
-				m(sender, e);
+				scroll(sender, e);
 			}
 		}
 
 		internal void RaiseOnChangeValue(object sender, _DPGridEvents_ChangeValueEvent e)
 		{
-			if (n != null)
+			if (changeValue != null)
 			{
-				n(sender, e);
+				changeValue(sender, e);
 			}
 		}
 
 		internal void RaiseOnChangeText(object sender, _DPGridEvents_ChangeTextEvent e)
 		{
-			if (o != null)
+			if (changeText != null)
 			{
-				o(sender, e);
+				changeText(sender, e);
 			}
 		}
 
 		internal void RaiseOnCellClick(object sender, _DPGridEvents_CellClickEvent e)
 		{
-			if (p != null)
+			if (cellClick != null)
 			{
-				p(sender, e);
+				cellClick(sender, e);
 			}
 		}
 
 		internal void RaiseOnNonFixedWidthChanged(object sender, System.EventArgs e)
 		{
-			if (q != null)
+			if (nonFixedWidthChanged != null)
 			{
-				q(sender, e);
+				nonFixedWidthChanged(sender, e);
 			}
 		}
 
 		internal void RaiseOnNonFixedHeightChanged(object sender, System.EventArgs e)
 		{
-			if (r != null)
+			if (nonFixedHeightChanged != null)
 			{
-				r(sender, e);
+				nonFixedHeightChanged(sender, e);
 			}
 		}
 
 		internal void RaiseOnCellThruStopped(object sender, _DPGridEvents_CellThruStoppedEvent e)
 		{
-			if (s != null)
+			if (cellThruStopped != null)
 			{
-				s(sender, e);
+				cellThruStopped(sender, e);
 			}
 		}
 
 		internal void RaiseOnCellThruStarted(object sender, _DPGridEvents_CellThruStartedEvent e)
 		{
-			if (t != null)
+			if (cellThruStarted != null)
 			{
-				t(sender, e);
+				cellThruStarted(sender, e);
 			}
 		}
 
 		internal void RaiseOnCellLostFocus(object sender, _DPGridEvents_CellLostFocusEvent e)
 		{
-			if (u != null)
+			if (cellLostFocus != null)
 			{
-				u(sender, e);
+				cellLostFocus(sender, e);
 			}
 		}
 
 		internal void RaiseOnCellGotFocus(object sender, _DPGridEvents_CellGotFocusEvent e)
 		{
-			if (v != null)
+			if (cellGotFocus != null)
 			{
-				v(sender, e);
+				cellGotFocus(sender, e);
 			}
 		}
 
 		internal void RaiseOnMouseUpEvent(object sender, _DPGridEvents_MouseUpEvent e)
 		{
-			if (w != null)
+			if (mouseUpEvent != null)
 			{
-				w(sender, e);
+				mouseUpEvent(sender, e);
 			}
 		}
 
 		internal void RaiseOnMouseMoveEvent(object sender, _DPGridEvents_MouseMoveEvent e)
 		{
-			if (z != null)
+			if (mouseMoveEvent != null)
 			{
-				z(sender, e);
+				mouseMoveEvent(sender, e);
 			}
 		}
 
 		internal void RaiseOnMouseDownEvent(object sender, _DPGridEvents_MouseDownEvent e)
 		{
-			if (aa != null)
+			if (mouseDownEvent != null)
 			{
-				aa(sender, e);
+				mouseDownEvent(sender, e);
 			}
 		}
 
 		internal void RaiseOnKeyUpEvent(object sender, _DPGridEvents_KeyUpEvent e)
 		{
-			if (ab != null)
+			if (keyUpEvent != null)
 			{
-				ab(sender, e);
+				keyUpEvent(sender, e);
 			}
 		}
 
 		internal void RaiseOnKeyPressEvent(object sender, _DPGridEvents_KeyPressEvent e)
 		{
-			if (ac != null)
+			if (keyPressEvent != null)
 			{
-				ac(sender, e);
+				keyPressEvent(sender, e);
 			}
 		}
 
 		internal void RaiseOnKeyDownEvent(object sender, _DPGridEvents_KeyDownEvent e)
 		{
-			if (ad != null)
+			if (keyDownEvent != null)
 			{
-				ad(sender, e);
+				keyDownEvent(sender, e);
 			}
 		}
 
 		internal void RaiseOnError(object sender, _DPGridEvents_ErrorEvent e)
 		{
-			if (ae != null)
+			if (error != null)
 			{
-				ae(sender, e);
+				error(sender, e);
 			}
 		}
 
 		internal void RaiseOnDblClick(object sender, System.EventArgs e)
 		{
-			if (af != null)
+			if (dblClick != null)
 			{
-				af(sender, e);
+				dblClick(sender, e);
 			}
 		}
 
 		internal void RaiseOnClickEvent(object sender, System.EventArgs e)
 		{
-			if (ag != null)
+			if (clickEvent != null)
 			{
-				ag(sender, e);
+				clickEvent(sender, e);
 			}
 		}
 	}

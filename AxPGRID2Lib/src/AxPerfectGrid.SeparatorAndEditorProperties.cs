@@ -156,7 +156,7 @@ namespace AxPGRID2Lib
                 // The control stores colours as a 32-bit OLE colour; GetColorFromOleColor turns
                 // that into a Color, so a system-colour value comes back as the matching system
                 // Color rather than fixed RGB.
-                return ((System.Drawing.Color)(GetColorFromOleColor((uint)(ocx.SepStartColor))));
+                return GetColorFromOleColor(ocx.SepStartColor);
             }
             set
             {
@@ -164,10 +164,9 @@ namespace AxPGRID2Lib
                 {
                     throw new AxHost.InvalidActiveXStateException("SepStartColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                // GetOleColorFromColor is the reverse step, and the result is cast to uint because
-                // the control's property is typed as an unsigned OLE colour, as the ComAliasName
-                // attribute records.
-                ocx.SepStartColor = ((uint)(GetOleColorFromColor((System.Drawing.Color)(value))));
+                // GetOleColorFromColor is the reverse step, to the unsigned OLE colour that the
+                // ComAliasName attribute records.
+                ocx.SepStartColor = GetOleColorFromColor(value);
             }
         }
 
@@ -184,7 +183,7 @@ namespace AxPGRID2Lib
                     throw new AxHost.InvalidActiveXStateException("SepStepColor", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 // Same OLE-to-Color conversion as SepStartColor.
-                return ((System.Drawing.Color)(GetColorFromOleColor((uint)(ocx.SepStepColor))));
+                return GetColorFromOleColor(ocx.SepStepColor);
             }
             set
             {
@@ -194,7 +193,7 @@ namespace AxPGRID2Lib
                 }
                 // Same Color-to-OLE conversion as SepStartColor, so every colour setter stores the
                 // same kind of value.
-                ocx.SepStepColor = ((uint)(GetOleColorFromColor((System.Drawing.Color)(value))));
+                ocx.SepStepColor = GetOleColorFromColor(value);
             }
         }
 
@@ -739,7 +738,7 @@ namespace AxPGRID2Lib
                     throw new AxHost.InvalidActiveXStateException("VertBorderColor", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 // Same OLE colour conversion as the separator colours.
-                return ((System.Drawing.Color)(GetColorFromOleColor((uint)(ocx.VertBorderColor))));
+                return GetColorFromOleColor(ocx.VertBorderColor);
             }
             set
             {
@@ -748,7 +747,7 @@ namespace AxPGRID2Lib
                     throw new AxHost.InvalidActiveXStateException("VertBorderColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 // Stored as a uint OLE colour, the same as every other colour setter here.
-                ocx.VertBorderColor = ((uint)(GetOleColorFromColor((System.Drawing.Color)(value))));
+                ocx.VertBorderColor = GetOleColorFromColor(value);
             }
         }
 

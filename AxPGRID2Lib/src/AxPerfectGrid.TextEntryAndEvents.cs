@@ -234,77 +234,77 @@ namespace AxPGRID2Lib {
             // elsewhere in this class.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.a += value;
+                this.savingItem += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.a -= value;
+                this.savingItem -= value;
             }
         }
         
         public event _DPGridEvents_RemovingItemEventHandler RemovingItem {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.b += value;
+                this.removingItem += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.b -= value;
+                this.removingItem -= value;
             }
         }
         
         public event _DPGridEvents_AddingItemEventHandler AddingItem {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.c += value;
+                this.addingItem += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.c -= value;
+                this.addingItem -= value;
             }
         }
         
         public event _DPGridEvents_ColWidthChangedEventHandler ColWidthChanged {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.d += value;
+                this.colWidthChanged += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.d -= value;
+                this.colWidthChanged -= value;
             }
         }
         
         public event _DPGridEvents_RowHeightChangedEventHandler RowHeightChanged {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.f += value;
+                this.rowHeightChanged += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.f -= value;
+                this.rowHeightChanged -= value;
             }
         }
         
         public event _DPGridEvents_RowMovedEventHandler RowMoved {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.g += value;
+                this.rowMoved += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.g -= value;
+                this.rowMoved -= value;
             }
         }
         
         public event _DPGridEvents_ColMovedEventHandler ColMoved {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.h += value;
+                this.colMoved += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.h -= value;
+                this.colMoved -= value;
             }
         }
         
@@ -315,44 +315,44 @@ namespace AxPGRID2Lib {
         public event System.EventHandler ChangeSel {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.i += value;
+                this.changeSel += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.i -= value;
+                this.changeSel -= value;
             }
         }
         
         public event _DPGridEvents_OutOfRangeEventHandler OutOfRange {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.j += value;
+                this.outOfRange += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.j -= value;
+                this.outOfRange -= value;
             }
         }
         
         public event _DPGridEvents_OverMaxLengthEventHandler OverMaxLength {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.k += value;
+                this.overMaxLength += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.k -= value;
+                this.overMaxLength -= value;
             }
         }
         
         public event _DPGridEvents_ExitKeyEventHandler ExitKey {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.l += value;
+                this.exitKey += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.l -= value;
+                this.exitKey -= value;
             }
         }
         
@@ -362,44 +362,44 @@ namespace AxPGRID2Lib {
         public event System.EventHandler Scroll {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.m += value;
+                this.scroll += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.m -= value;
+                this.scroll -= value;
             }
         }
         
         public event _DPGridEvents_ChangeValueEventHandler ChangeValue {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.n += value;
+                this.changeValue += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.n -= value;
+                this.changeValue -= value;
             }
         }
         
         public event _DPGridEvents_ChangeTextEventHandler ChangeText {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.o += value;
+                this.changeText += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.o -= value;
+                this.changeText -= value;
             }
         }
         
         public event _DPGridEvents_CellClickEventHandler CellClick {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.p += value;
+                this.cellClick += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.p -= value;
+                this.cellClick -= value;
             }
         }
         
@@ -410,66 +410,66 @@ namespace AxPGRID2Lib {
         public event System.EventHandler NonFixedWidthChanged {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.q += value;
+                this.nonFixedWidthChanged += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.q -= value;
+                this.nonFixedWidthChanged -= value;
             }
         }
         
         public event System.EventHandler NonFixedHeightChanged {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.r += value;
+                this.nonFixedHeightChanged += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.r -= value;
+                this.nonFixedHeightChanged -= value;
             }
         }
         
         public event _DPGridEvents_CellThruStoppedEventHandler CellThruStopped {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.s += value;
+                this.cellThruStopped += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.s -= value;
+                this.cellThruStopped -= value;
             }
         }
         
         public event _DPGridEvents_CellThruStartedEventHandler CellThruStarted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.t += value;
+                this.cellThruStarted += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.t -= value;
+                this.cellThruStarted -= value;
             }
         }
         
         public event _DPGridEvents_CellLostFocusEventHandler CellLostFocus {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.u += value;
+                this.cellLostFocus += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.u -= value;
+                this.cellLostFocus -= value;
             }
         }
         
         public event _DPGridEvents_CellGotFocusEventHandler CellGotFocus {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.v += value;
+                this.cellGotFocus += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.v -= value;
+                this.cellGotFocus -= value;
             }
         }
         
@@ -481,66 +481,66 @@ namespace AxPGRID2Lib {
         public event _DPGridEvents_MouseUpEventHandler MouseUpEvent {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.w += value;
+                this.mouseUpEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.w -= value;
+                this.mouseUpEvent -= value;
             }
         }
         
         public event _DPGridEvents_MouseMoveEventHandler MouseMoveEvent {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.z += value;
+                this.mouseMoveEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.z -= value;
+                this.mouseMoveEvent -= value;
             }
         }
         
         public event _DPGridEvents_MouseDownEventHandler MouseDownEvent {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.aa += value;
+                this.mouseDownEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.aa -= value;
+                this.mouseDownEvent -= value;
             }
         }
         
         public event _DPGridEvents_KeyUpEventHandler KeyUpEvent {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.ab += value;
+                this.keyUpEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.ab -= value;
+                this.keyUpEvent -= value;
             }
         }
         
         public event _DPGridEvents_KeyPressEventHandler KeyPressEvent {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.ac += value;
+                this.keyPressEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.ac -= value;
+                this.keyPressEvent -= value;
             }
         }
         
         public event _DPGridEvents_KeyDownEventHandler KeyDownEvent {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.ad += value;
+                this.keyDownEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.ad -= value;
+                this.keyDownEvent -= value;
             }
         }
         
@@ -551,11 +551,11 @@ namespace AxPGRID2Lib {
         public event _DPGridEvents_ErrorEventHandler Error {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.ae += value;
+                this.error += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.ae -= value;
+                this.error -= value;
             }
         }
         
@@ -565,22 +565,22 @@ namespace AxPGRID2Lib {
         public event System.EventHandler DblClick {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.af += value;
+                this.dblClick += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.af -= value;
+                this.dblClick -= value;
             }
         }
         
         public event System.EventHandler ClickEvent {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.ag += value;
+                this.clickEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.ag -= value;
+                this.clickEvent -= value;
             }
         }
         

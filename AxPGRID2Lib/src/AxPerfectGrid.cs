@@ -16,36 +16,36 @@ namespace AxPGRID2Lib
         /// </summary>
         private PGRID2Lib.IGridDual ocx;
         private AxPerfectGridEventMulticaster eventMulticaster;
-        private _DPGridEvents_SavingItemEventHandler a;
-        private _DPGridEvents_RemovingItemEventHandler b;
-        private _DPGridEvents_AddingItemEventHandler c;
-        private _DPGridEvents_ColWidthChangedEventHandler d;
-        private _DPGridEvents_RowHeightChangedEventHandler f;
-        private _DPGridEvents_RowMovedEventHandler g;
-        private _DPGridEvents_ColMovedEventHandler h;
-        private EventHandler i;
-        private _DPGridEvents_OutOfRangeEventHandler j;
-        private _DPGridEvents_OverMaxLengthEventHandler k;
-        private _DPGridEvents_ExitKeyEventHandler l;
-        private EventHandler m;
-        private _DPGridEvents_ChangeValueEventHandler n;
-        private _DPGridEvents_ChangeTextEventHandler o;
-        private _DPGridEvents_CellClickEventHandler p;
-        private EventHandler q;
-        private EventHandler r;
-        private _DPGridEvents_CellThruStoppedEventHandler s;
-        private _DPGridEvents_CellThruStartedEventHandler t;
-        private _DPGridEvents_CellLostFocusEventHandler u;
-        private _DPGridEvents_CellGotFocusEventHandler v;
-        private _DPGridEvents_MouseUpEventHandler w;
-        private _DPGridEvents_MouseMoveEventHandler z;
-        private _DPGridEvents_MouseDownEventHandler aa;
-        private _DPGridEvents_KeyUpEventHandler ab;
-        private _DPGridEvents_KeyPressEventHandler ac;
-        private _DPGridEvents_KeyDownEventHandler ad;
-        private _DPGridEvents_ErrorEventHandler ae;
-        private EventHandler af;
-        private EventHandler ag;
+        private _DPGridEvents_SavingItemEventHandler savingItem;
+        private _DPGridEvents_RemovingItemEventHandler removingItem;
+        private _DPGridEvents_AddingItemEventHandler addingItem;
+        private _DPGridEvents_ColWidthChangedEventHandler colWidthChanged;
+        private _DPGridEvents_RowHeightChangedEventHandler rowHeightChanged;
+        private _DPGridEvents_RowMovedEventHandler rowMoved;
+        private _DPGridEvents_ColMovedEventHandler colMoved;
+        private EventHandler changeSel;
+        private _DPGridEvents_OutOfRangeEventHandler outOfRange;
+        private _DPGridEvents_OverMaxLengthEventHandler overMaxLength;
+        private _DPGridEvents_ExitKeyEventHandler exitKey;
+        private EventHandler scroll;
+        private _DPGridEvents_ChangeValueEventHandler changeValue;
+        private _DPGridEvents_ChangeTextEventHandler changeText;
+        private _DPGridEvents_CellClickEventHandler cellClick;
+        private EventHandler nonFixedWidthChanged;
+        private EventHandler nonFixedHeightChanged;
+        private _DPGridEvents_CellThruStoppedEventHandler cellThruStopped;
+        private _DPGridEvents_CellThruStartedEventHandler cellThruStarted;
+        private _DPGridEvents_CellLostFocusEventHandler cellLostFocus;
+        private _DPGridEvents_CellGotFocusEventHandler cellGotFocus;
+        private _DPGridEvents_MouseUpEventHandler mouseUpEvent;
+        private _DPGridEvents_MouseMoveEventHandler mouseMoveEvent;
+        private _DPGridEvents_MouseDownEventHandler mouseDownEvent;
+        private _DPGridEvents_KeyUpEventHandler keyUpEvent;
+        private _DPGridEvents_KeyPressEventHandler keyPressEvent;
+        private _DPGridEvents_KeyDownEventHandler keyDownEvent;
+        private _DPGridEvents_ErrorEventHandler error;
+        private EventHandler dblClick;
+        private EventHandler clickEvent;
         /// <summary>
         /// This cookie holds the connection-point subscription that routes the control's COM events
         /// to the handler fields above. The fields are null until a handler is attached.
@@ -180,7 +180,7 @@ namespace AxPGRID2Lib
                     // The Font is read through the control's IFont and converted to a managed
                     // Font. A Font is therefore produced from the control on each read while the
                     // control exists.
-                    return AxHost.GetFontFromIFont(((PGRID2Lib.IGridDual) this.ocx).Font);
+                    return AxHost.GetFontFromIFont(this.ocx.Font);
                 }
                 return base.Font;
             }
