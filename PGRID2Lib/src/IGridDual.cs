@@ -9,7 +9,7 @@ namespace PGRID2Lib {
     /// </summary>
     [ComImport()]
     [Guid("33073BE4-E7BB-468D-A1FD-ABF88B213A2C")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IGridDual : _DPGrid {
         
         /// <summary>

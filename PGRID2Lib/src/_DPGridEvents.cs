@@ -142,71 +142,67 @@ namespace PGRID2Lib
     [ClassInterface(ClassInterfaceType.None)]
     public sealed partial class _DPGridEvents_SinkHelper : _DPGridEvents
     {
-        /// <summary>
-        /// The short parameter names stand for the interface's parameters in declaration order, so
-        /// any forwarding call must keep that order.
-        /// </summary>
-        public void SavingItem(short a, ref Action b)
+        public void SavingItem(short SavingIndex, ref Action Action)
         {
             if (m_SavingItemDelegate != null)
             {
-                // The handler gets the same reference, so whatever it stores in b is what the
+                // The handler gets the same reference, so whatever it stores in Action is what the
                 // control receives back.
-                m_SavingItemDelegate(a, ref b);
+                m_SavingItemDelegate(SavingIndex, ref Action);
                 return;
             }
         }
 
-        public void RemovingItem(short a, ref Action b)
+        public void RemovingItem(short RemovingIndex, ref Action Action)
         {
             if (m_RemovingItemDelegate != null)
             {
-                m_RemovingItemDelegate(a, ref b);
+                m_RemovingItemDelegate(RemovingIndex, ref Action);
                 return;
             }
         }
 
-        public void AddingItem(short a, ref Action b)
+        public void AddingItem(short AddingIndex, ref Action Action)
         {
             if (m_AddingItemDelegate != null)
             {
-                m_AddingItemDelegate(a, ref b);
+                m_AddingItemDelegate(AddingIndex, ref Action);
                 return;
             }
         }
 
-        public void ColWidthChanged(short a)
+        public void ColWidthChanged(short Col)
         {
             if (m_ColWidthChangedDelegate != null)
             {
-                m_ColWidthChangedDelegate(a);
+                m_ColWidthChangedDelegate(Col);
                 return;
             }
         }
 
-        public void RowHeightChanged(short a)
+        public void RowHeightChanged(short Row)
         {
             if (m_RowHeightChangedDelegate != null)
             {
-                m_RowHeightChangedDelegate(a);
+                m_RowHeightChangedDelegate(Row);
                 return;
             }
         }
 
-        public void RowMoved(short a, short b, short c)
+        public void RowMoved(short RowFrom, short RowTo, short RowCount)
         {
             if (m_RowMovedDelegate != null)
             {
-                m_RowMovedDelegate(a, b, c);
+                m_RowMovedDelegate(RowFrom, RowTo, RowCount);
                 return;
             }
         }
 
-        public void ColMoved(short a, short b, short c)
+        public void ColMoved(short ColFrom, short ColTo, short ColCount)
         {
             if (m_ColMovedDelegate != null)
             {
-                m_ColMovedDelegate(a, b, c);
+                m_ColMovedDelegate(ColFrom, ColTo, ColCount);
                 return;
             }
         }
@@ -220,29 +216,29 @@ namespace PGRID2Lib
             }
         }
 
-        public void OutOfRange(short a, short b)
+        public void OutOfRange(short Row, short Col)
         {
             if (m_OutOfRangeDelegate != null)
             {
-                m_OutOfRangeDelegate(a, b);
+                m_OutOfRangeDelegate(Row, Col);
                 return;
             }
         }
 
-        public void OverMaxLength(short a, short b)
+        public void OverMaxLength(short Row, short Col)
         {
             if (m_OverMaxLengthDelegate != null)
             {
-                m_OverMaxLengthDelegate(a, b);
+                m_OverMaxLengthDelegate(Row, Col);
                 return;
             }
         }
 
-        public void ExitKey(short a, short b)
+        public void ExitKey(short Row, short Col)
         {
             if (m_ExitKeyDelegate != null)
             {
-                m_ExitKeyDelegate(a, b);
+                m_ExitKeyDelegate(Row, Col);
                 return;
             }
         }
@@ -256,29 +252,29 @@ namespace PGRID2Lib
             }
         }
 
-        public void ChangeValue(short a, short b)
+        public void ChangeValue(short Row, short Col)
         {
             if (m_ChangeValueDelegate != null)
             {
-                m_ChangeValueDelegate(a, b);
+                m_ChangeValueDelegate(Row, Col);
                 return;
             }
         }
 
-        public void ChangeText(short a, short b)
+        public void ChangeText(short Row, short Col)
         {
             if (m_ChangeTextDelegate != null)
             {
-                m_ChangeTextDelegate(a, b);
+                m_ChangeTextDelegate(Row, Col);
                 return;
             }
         }
 
-        public void CellClick(short a, short b)
+        public void CellClick(short Row, short Col)
         {
             if (m_CellClickDelegate != null)
             {
-                m_CellClickDelegate(a, b);
+                m_CellClickDelegate(Row, Col);
                 return;
             }
         }
@@ -301,110 +297,109 @@ namespace PGRID2Lib
             }
         }
 
-        public void CellThruStopped(short a, short b)
+        public void CellThruStopped(short Row, short Col)
         {
             if (m_CellThruStoppedDelegate != null)
             {
-                m_CellThruStoppedDelegate(a, b);
+                m_CellThruStoppedDelegate(Row, Col);
                 return;
             }
         }
 
-        public void CellThruStarted(short a, short b)
+        public void CellThruStarted(short Row, short Col)
         {
             if (m_CellThruStartedDelegate != null)
             {
-                m_CellThruStartedDelegate(a, b);
+                m_CellThruStartedDelegate(Row, Col);
                 return;
             }
         }
 
-        public void CellLostFocus(short a, short b)
+        public void CellLostFocus(short Row, short Col)
         {
             if (m_CellLostFocusDelegate != null)
             {
-                m_CellLostFocusDelegate(a, b);
+                m_CellLostFocusDelegate(Row, Col);
                 return;
             }
         }
 
-        public void CellGotFocus(short a, short b)
+        public void CellGotFocus(short Row, short Col)
         {
             if (m_CellGotFocusDelegate != null)
             {
-                m_CellGotFocusDelegate(a, b);
+                m_CellGotFocusDelegate(Row, Col);
                 return;
             }
         }
 
-        public void MouseUp(short a, short b, int c, int d)
+        public void MouseUp(short Row, short Col, int c, int d)
         {
             if (m_MouseUpDelegate != null)
             {
-                m_MouseUpDelegate(a, b, c, d);
+                m_MouseUpDelegate(Row, Col, c, d);
                 return;
             }
         }
 
-        public void MouseMove(short a, short b, int c, int d)
+        public void MouseMove(short Row, short Col, int c, int d)
         {
             if (m_MouseMoveDelegate != null)
             {
-                m_MouseMoveDelegate(a, b, c, d);
+                m_MouseMoveDelegate(Row, Col, c, d);
                 return;
             }
         }
 
-        public void MouseDown(short a, short b, int c, int d)
+        public void MouseDown(short Row, short Col, int c, int d)
         {
             if (m_MouseDownDelegate != null)
             {
-                m_MouseDownDelegate(a, b, c, d);
+                m_MouseDownDelegate(Row, Col, c, d);
                 return;
             }
         }
 
-        public void KeyUp(ref short a, short b)
+        public void KeyUp(ref short KeyCode, short Shift)
         {
             if (m_KeyUpDelegate != null)
             {
-                // The handler can change the key code through a. If there is no handler, the
+                // The handler can change the key code through KeyCode. If there is no handler, the
                 // control gets the original code back.
-                m_KeyUpDelegate(ref a, b);
+                m_KeyUpDelegate(ref KeyCode, Shift);
                 return;
             }
         }
 
-        public void KeyPress(ref short a)
+        public void KeyPress(ref short KeyAscii)
         {
             if (m_KeyPressDelegate != null)
             {
-                m_KeyPressDelegate(ref a);
+                m_KeyPressDelegate(ref KeyAscii);
                 return;
             }
         }
 
-        public void KeyDown(ref short a, short b)
+        public void KeyDown(ref short KeyCode, short Shift)
         {
             if (m_KeyDownDelegate != null)
             {
-                m_KeyDownDelegate(ref a, b);
+                m_KeyDownDelegate(ref KeyCode, Shift);
                 return;
             }
         }
 
         /// <summary>
-        /// Each argument is passed to the handler in the interface's order: Number, Description,
-        /// Scode, Source, HelpFile, HelpContext, CancelDisplay. Only b and g can carry a value back
-        /// to the control.
+        /// Each argument is passed to the handler in the interface's order. Only Description and
+        /// CancelDisplay can carry a value back to the control.
         /// </summary>
-        public void Error(short a, ref string b, int c, string d, string e, int f, ref bool g)
+        public void Error(short KeyCode, ref string Shift, int c, string d, string e, int f, ref bool g)
         {
             if (m_ErrorDelegate != null)
             {
-                // Without a handler, g keeps the value the control passed in, so the control's own
+                // Without a handler, CancelDisplay keeps the value the control passed in, so the control's own
                 // choice about showing the error stands.
-                m_ErrorDelegate(a, ref b, c, d, e, f, ref g);
+                m_ErrorDelegate(KeyCode, ref Shift, c, d, e, f, ref g);
                 return;
             }
         }

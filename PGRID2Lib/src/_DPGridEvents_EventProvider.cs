@@ -25,7 +25,7 @@ namespace PGRID2Lib {
             // The container returns the connection point through an out parameter. It is held in a
             // local and assigned to the field only after the call has returned.
             m_ConnectionPointContainer.FindConnectionPoint(ref IID__DPGridEvents, out tmp_cp);
-            m_ConnectionPoint = ((UCOMIConnectionPoint)(tmp_cp));
+            m_ConnectionPoint = tmp_cp;
             // The list is created together with the connection point and set back to null together
             // with it. Code that sees a non-null m_ConnectionPoint can rely on the list existing.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
