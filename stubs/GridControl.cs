@@ -24,7 +24,7 @@ namespace PGRID2Lib
     public class GridControl : UserControl, IHostedControl
     {
         private const int NoIndex = int.MinValue;
-        private const int FooterRow = 32700;
+        private const int FixedBoundary = 32700;
         private readonly Dictionary<(string, int, int), object> values = new Dictionary<(string, int, int), object>();
         private readonly SortedSet<int> fixedRows = new SortedSet<int>();
         private readonly SortedSet<int> cols = new SortedSet<int>();
@@ -140,31 +140,31 @@ namespace PGRID2Lib
             return type == typeof(string) ? "" : type.IsValueType ? Activator.CreateInstance(type) : null;
         }
 
-        private object Get(string name, int a, int b, Type type)
+        private object Get(string name, int index1, int index2, Type type)
         {
             object value;
-            if (values.TryGetValue((name, a, b), out value) || defaults.TryGetValue(name, out value)) return value;
+            if (values.TryGetValue((name, index1, index2), out value) || defaults.TryGetValue(name, out value)) return value;
             return Default(type);
         }
 
-        private T Get<T>(string name, int a = NoIndex, int b = NoIndex)
+        private T Get<T>(string name, int index1 = NoIndex, int index2 = NoIndex)
         {
-            return (T)Get(name, a, b, typeof(T));
+            return (T)Get(name, index1, index2, typeof(T));
         }
 
-        private bool TryGet<T>(string name, int a, int b, out T value)
+        private bool TryGet<T>(string name, int index1, int index2, out T value)
         {
             object stored;
-            value = values.TryGetValue((name, a, b), out stored) ? (T)stored : default(T);
+            value = values.TryGetValue((name, index1, index2), out stored) ? (T)stored : default(T);
             return stored != null;
         }
 
-        private void Set(string name, int a, int b, object value)
+        private void Set(string name, int index1, int index2, object value)
         {
-            values[(name, a, b)] = value;
+            values[(name, index1, index2)] = value;
             bool byRow = name.StartsWith("Cell") || name.StartsWith("Row");
-            if (byRow && (a < 0 || a > FooterRow) && a != NoIndex) fixedRows.Add(a);
-            int col = name.StartsWith("Cell") ? b : name.StartsWith("Col") ? a : NoIndex;
+            if (byRow && (index1 < 0 || index1 > FixedBoundary) && index1 != NoIndex) fixedRows.Add(index1);
+            int col = name.StartsWith("Cell") ? index2 : name.StartsWith("Col") ? index1 : NoIndex;
             if (col != NoIndex) cols.Add(col);
             view.Sync();
         }
@@ -210,7 +210,7 @@ namespace PGRID2Lib
         public short AddItems(short Index, short Count)
         {
             if (Index < 0 || Index > items || Count <= 0) return 0;
-            foreach (var key in values.Keys.Where(k => (k.Item1.StartsWith("Cell") || k.Item1.StartsWith("Row")) && k.Item2 >= Index && k.Item2 < FooterRow).OrderByDescending(k => k.Item2).ToList())
+            foreach (var key in values.Keys.Where(k => (k.Item1.StartsWith("Cell") || k.Item1.StartsWith("Row")) && k.Item2 >= Index && k.Item2 < FixedBoundary).OrderByDescending(k => k.Item2).ToList())
             {
                 values[(key.Item1, key.Item2 + Count, key.Item3)] = values[key];
                 values.Remove(key);
@@ -231,7 +231,7 @@ namespace PGRID2Lib
         public short RemoveItems(short Index, short Count)
         {
             if (Index < 0 || Count <= 0 || Index + Count > items) return 0;
-            foreach (var key in values.Keys.Where(k => (k.Item1.StartsWith("Cell") || k.Item1.StartsWith("Row")) && k.Item2 >= Index && k.Item2 < FooterRow).OrderBy(k => k.Item2).ToList())
+            foreach (var key in values.Keys.Where(k => (k.Item1.StartsWith("Cell") || k.Item1.StartsWith("Row")) && k.Item2 >= Index && k.Item2 < FixedBoundary).OrderBy(k => k.Item2).ToList())
             {
                 if (key.Item2 >= Index + Count) values[(key.Item1, key.Item2 - Count, key.Item3)] = values[key];
                 values.Remove(key);
@@ -362,7 +362,7 @@ namespace PGRID2Lib
 
         private static Color Ole(uint color) { return AxHost.FromOle(color); }
 
-        private bool Fixed(int row, int col) { return row < 0 || row > FooterRow || col < 0 || col > FooterRow; }
+        private bool Fixed(int row, int col) { return row < 0 || row > FixedBoundary || col < 0 || col > FixedBoundary; }
 
         private bool Editable(int row, int col)
         {
@@ -455,8 +455,8 @@ namespace PGRID2Lib
             public void Sync()
             {
                 // Mono's DataGridView throws when it gets rows before any column, so rows wait for one.
-                var rows = grid.cols.Count == 0 ? new List<int>() : grid.fixedRows.Where(r => r < 0).Concat(Enumerable.Range(0, grid.items)).Concat(grid.fixedRows.Where(r => r > FooterRow)).ToList();
-                var columns = grid.cols.Count == 0 ? new List<int>() : grid.cols.Where(c => c < 0).Concat(Enumerable.Range(0, grid.cols.Where(c => c >= 0 && c <= FooterRow).DefaultIfEmpty(-1).Max() + 1)).Concat(grid.cols.Where(c => c > FooterRow)).ToList();
+                var rows = grid.cols.Count == 0 ? new List<int>() : grid.fixedRows.Where(r => r < 0).Concat(Enumerable.Range(0, grid.items)).Concat(grid.fixedRows.Where(r => r > FixedBoundary)).ToList();
+                var columns = grid.cols.Count == 0 ? new List<int>() : grid.cols.Where(c => c < 0).Concat(Enumerable.Range(0, grid.cols.Where(c => c >= 0 && c <= FixedBoundary).DefaultIfEmpty(-1).Max() + 1)).Concat(grid.cols.Where(c => c > FixedBoundary)).ToList();
                 syncing = true;
                 try
                 {
@@ -468,7 +468,7 @@ namespace PGRID2Lib
                     }
                     if (!rows.SequenceEqual(grid.rowMap))
                     {
-                        bool first = !grid.rowMap.Any(r => r >= 0 && r < FooterRow);
+                        bool first = !grid.rowMap.Any(r => r >= 0 && r < FixedBoundary);
                         grid.rowMap = rows;
                         RowCount = rows.Count;
                         // Once there are items the first current cell is row 0, column 0.
@@ -490,7 +490,7 @@ namespace PGRID2Lib
                         if (row.Height != want) row.Height = Math.Max(2, want);
                         if (i < frozen && !row.Frozen) row.Frozen = true;
                     }
-                    ScrollBars = (System.Windows.Forms.ScrollBars)Math.Min(3, (int)grid.Get<PGRID2Lib.ScrollBars>("ScrollBars"));
+                    ScrollBars = (System.Windows.Forms.ScrollBars)Math.Min((int)System.Windows.Forms.ScrollBars.Both, (int)grid.Get<PGRID2Lib.ScrollBars>("ScrollBars"));
                 }
                 finally { syncing = false; }
                 Invalidate();
@@ -505,7 +505,7 @@ namespace PGRID2Lib
                 e.FormattingApplied = true;
                 uint color;
                 object font;
-                bool odd = row >= 0 && row < FooterRow && row % 2 == 1;
+                bool odd = row >= 0 && row < FixedBoundary && row % 2 == 1;
                 e.CellStyle.BackColor = Ole(grid.TryGet("CellBackColor", row, col, out color) || grid.TryGet("RowBackColor", row, NoIndex, out color) ? color
                     : grid.Fixed(row, col) ? grid.Get<uint>("FixedBackColor")
                     : odd && grid.TryGet("OddRowBackColor", NoIndex, NoIndex, out color) ? color : grid.Get<uint>("BackColor"));
