@@ -430,7 +430,7 @@ namespace PGRID2Lib
                 CellFormatting += OnFormatting;
                 CellPainting += OnPainting;
                 CellBeginEdit += OnBeginEdit;
-                CellEnter += (s, e) => { var at = At(e.RowIndex, e.ColumnIndex); if (!syncing) grid.Fire(k => k.CellGotFocus((short)at.Y, (short)at.X)); };
+                CellEnter += (s, e) => { if (syncing) return; var at = At(e.RowIndex, e.ColumnIndex); grid.Fire(k => k.CellGotFocus((short)at.Y, (short)at.X)); };
                 // Only Enter and Tab commit an edit: leaving the cell otherwise drops the typed text.
                 CellLeave += (s, e) =>
                 {

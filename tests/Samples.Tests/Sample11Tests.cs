@@ -1,3 +1,5 @@
+using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 
 public class Sample11Tests
@@ -14,7 +16,10 @@ public class Sample11Tests
             Assert.Equal(383200, grid.get_CellValue(0, 5));
             Assert.Equal(2522, grid.get_CellValue(32701, 3));
             Assert.Equal(8494400, grid.get_CellValue(32701, 5));
-            // A second load replaces the rows instead of adding to them.
+            // A second load replaces the rows instead of adding to them, also with the
+            // current cell on item row 3 (the header row comes first on screen).
+            var view = grid.Controls[0].Controls.OfType<DataGridView>().Single();
+            view.CurrentCell = view[view.CurrentCell.ColumnIndex, 4];
             form.Command1.PerformClick();
             Assert.Equal(28, grid.Items);
             Assert.Equal(2522, grid.get_CellValue(32701, 3));
